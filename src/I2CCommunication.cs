@@ -834,6 +834,10 @@ namespace MAX20345EVKit
             this.Mask = (byte)~(((1 << RegisterWidth) - 1) << this.ShiftAmount);
         }
 
+        public RegisterInfo(byte RegAddr, int Index) : this(RegAddr, Index, 1)
+        {
+        }
+
         public RegisterInfo(byte RegAddr, int Index, int RegisterWidth)
         {
             // 0xFF marks a field read by register address, not opcode, and gives ReadOpCode 0x00

@@ -8,6 +8,12 @@ namespace MAX20345EVKit
     using System.Text.RegularExpressions;
     using System.Threading;
 
+    public enum PortState
+    {
+        Disconnected,
+        Connected
+    }
+
     public class USBSerial
     {
         SerialPort serialPort;
