@@ -1,4 +1,3 @@
-using Maxim.FormControls;
 
 namespace MAX20345EVKit
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 using System.Drawing.Drawing2D;
-using USB2PGNETComm;
 
 namespace MAX20345EVKit
 {
