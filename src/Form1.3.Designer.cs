@@ -708,6 +708,7 @@ namespace MAX20345EVKit
             this.maximButton1.Tag = "1";
             this.maximButton1.Text = "Read Interrupts";
             this.maximButton1.UseVisualStyleBackColor = true;
+            this.maximButton1.Click += new System.EventHandler(this.btnReadInterrupts_Click);
             // 
             // panel30
             // 

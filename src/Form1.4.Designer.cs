@@ -23,6 +23,19 @@ namespace MAX20345EVKit
             this.lblHeader1.Text = "1";
             this.lblHeader1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
+            // lblBit0
+            // 
+            this.lblBit0.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblBit0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lblBit0.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBit0.Location = new System.Drawing.Point(892, 35);
+            this.lblBit0.Name = "lblBit0";
+            this.lblBit0.Size = new System.Drawing.Size(118, 21);
+            this.lblBit0.TabIndex = 15;
+            this.lblBit0.Text = "BIT_0";
+            this.lblBit0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblBit0.Click += new System.EventHandler(this.lblBit_Click);
+            // 
             // lblHeader4
             // 
             this.lblHeader4.Anchor = System.Windows.Forms.AnchorStyles.Top;

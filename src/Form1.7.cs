@@ -25,7 +25,7 @@ namespace MAX20345EVKit
             this.tglBtnLdSwitch2ActDischarge.TabIndex = 83;
             this.tglBtnLdSwitch2ActDischarge.Text = "Active Discharge";
             this.tglBtnLdSwitch2ActDischarge.UseVisualStyleBackColor = true;
-            this.tglBtnLdSwitch2ActDischarge.CheckedChanged += new System.EventHandler(this.welrevexTgl_CheckedChanged);
+            this.tglBtnLdSwitch2ActDischarge.CheckedChanged += new System.EventHandler(this.maximTgl_CheckedChanged);
             // 
             // tglBtnLdSwitch2PsvDischarge
             // 
@@ -37,7 +37,7 @@ namespace MAX20345EVKit
             this.tglBtnLdSwitch2PsvDischarge.TabIndex = 82;
             this.tglBtnLdSwitch2PsvDischarge.Text = "Passive Discharge";
             this.tglBtnLdSwitch2PsvDischarge.UseVisualStyleBackColor = true;
-            this.tglBtnLdSwitch2PsvDischarge.CheckedChanged += new System.EventHandler(this.welrevexTgl_CheckedChanged);
+            this.tglBtnLdSwitch2PsvDischarge.CheckedChanged += new System.EventHandler(this.maximTgl_CheckedChanged);
             // 
             // panel26
             // 
@@ -69,7 +69,7 @@ namespace MAX20345EVKit
             this.cmbBoxLdSwitch2MPC.TabIndex = 24;
             this.cmbBoxLdSwitch2MPC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.cmbBoxLdSwitch2MPC.TextAlignDropDownList = System.Windows.Forms.HorizontalAlignment.Left;
-            this.cmbBoxLdSwitch2MPC.SelectedIndexChanged += new System.EventHandler(this.welrevexCmbMPC_SelectedIndexChanged);
+            this.cmbBoxLdSwitch2MPC.SelectedIndexChanged += new System.EventHandler(this.maximCmbMPC_SelectedIndexChanged);
             // 
             // radBtnLdSwitch2Dis
             // 
@@ -83,7 +83,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch2Dis.Tag = "0";
             this.radBtnLdSwitch2Dis.Text = "Disabled";
             this.radBtnLdSwitch2Dis.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch2Dis.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch2Dis.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // radBtnLdSwitch2EnByMPC
             // 
@@ -97,7 +97,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch2EnByMPC.Tag = "2";
             this.radBtnLdSwitch2EnByMPC.Text = "Enabled by MPC";
             this.radBtnLdSwitch2EnByMPC.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch2EnByMPC.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch2EnByMPC.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // radBtnLdSwitch2En
             // 
@@ -111,7 +111,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch2En.Tag = "1";
             this.radBtnLdSwitch2En.Text = "Enabled";
             this.radBtnLdSwitch2En.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch2En.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch2En.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // label116
             // 
@@ -123,21 +123,21 @@ namespace MAX20345EVKit
             this.label116.TabIndex = 20;
             this.label116.Text = "Load Switch 2 Enable Configuration";
             // 
-            // welrevexGroupBox25
+            // maximGroupBox25
             // 
-            this.welrevexGroupBox25.BackgroundColor = System.Drawing.Color.White;
-            this.welrevexGroupBox25.Controls.Add(this.panel25);
-            this.welrevexGroupBox25.Controls.Add(this.label118);
-            this.welrevexGroupBox25.Controls.Add(this.tglBtnLdSwitch1ActDischarge);
-            this.welrevexGroupBox25.Controls.Add(this.tglBtnLdSwitch1PsvDischarge);
-            this.welrevexGroupBox25.Controls.Add(this.panel28);
-            this.welrevexGroupBox25.Font = new System.Drawing.Font("Arial", 12F);
-            this.welrevexGroupBox25.Location = new System.Drawing.Point(17, 23);
-            this.welrevexGroupBox25.Name = "welrevexGroupBox25";
-            this.welrevexGroupBox25.Size = new System.Drawing.Size(491, 488);
-            this.welrevexGroupBox25.TabIndex = 96;
-            this.welrevexGroupBox25.TabStop = false;
-            this.welrevexGroupBox25.Text = "Load Switch 1 Settings";
+            this.maximGroupBox25.BackgroundColor = System.Drawing.Color.White;
+            this.maximGroupBox25.Controls.Add(this.panel25);
+            this.maximGroupBox25.Controls.Add(this.label118);
+            this.maximGroupBox25.Controls.Add(this.tglBtnLdSwitch1ActDischarge);
+            this.maximGroupBox25.Controls.Add(this.tglBtnLdSwitch1PsvDischarge);
+            this.maximGroupBox25.Controls.Add(this.panel28);
+            this.maximGroupBox25.Font = new System.Drawing.Font("Arial", 12F);
+            this.maximGroupBox25.Location = new System.Drawing.Point(17, 23);
+            this.maximGroupBox25.Name = "maximGroupBox25";
+            this.maximGroupBox25.Size = new System.Drawing.Size(491, 488);
+            this.maximGroupBox25.TabIndex = 96;
+            this.maximGroupBox25.TabStop = false;
+            this.maximGroupBox25.Text = "Load Switch 1 Settings";
             // 
             // panel25
             // 
@@ -161,7 +161,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch1VoltProtDis.Tag = "1";
             this.radBtnLdSwitch1VoltProtDis.Text = "Voltage Protection Disabled. Low Quiescent Current.";
             this.radBtnLdSwitch1VoltProtDis.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch1VoltProtDis.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch1VoltProtDis.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // radBtnLdSwitch1VoltProtEn
             // 
@@ -175,7 +175,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch1VoltProtEn.Tag = "0";
             this.radBtnLdSwitch1VoltProtEn.Text = "Voltage Protection Enabled";
             this.radBtnLdSwitch1VoltProtEn.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch1VoltProtEn.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch1VoltProtEn.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // label111
             // 
@@ -205,7 +205,7 @@ namespace MAX20345EVKit
             this.tglBtnLdSwitch1ActDischarge.TabIndex = 83;
             this.tglBtnLdSwitch1ActDischarge.Text = "Active Discharge";
             this.tglBtnLdSwitch1ActDischarge.UseVisualStyleBackColor = true;
-            this.tglBtnLdSwitch1ActDischarge.CheckedChanged += new System.EventHandler(this.welrevexTgl_CheckedChanged);
+            this.tglBtnLdSwitch1ActDischarge.CheckedChanged += new System.EventHandler(this.maximTgl_CheckedChanged);
             // 
             // tglBtnLdSwitch1PsvDischarge
             // 
@@ -217,7 +217,7 @@ namespace MAX20345EVKit
             this.tglBtnLdSwitch1PsvDischarge.TabIndex = 82;
             this.tglBtnLdSwitch1PsvDischarge.Text = "Passive Discharge";
             this.tglBtnLdSwitch1PsvDischarge.UseVisualStyleBackColor = true;
-            this.tglBtnLdSwitch1PsvDischarge.CheckedChanged += new System.EventHandler(this.welrevexTgl_CheckedChanged);
+            this.tglBtnLdSwitch1PsvDischarge.CheckedChanged += new System.EventHandler(this.maximTgl_CheckedChanged);
             // 
             // panel28
             // 
@@ -249,7 +249,7 @@ namespace MAX20345EVKit
             this.cmbBoxLdSwitch1MPC.TabIndex = 24;
             this.cmbBoxLdSwitch1MPC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.cmbBoxLdSwitch1MPC.TextAlignDropDownList = System.Windows.Forms.HorizontalAlignment.Left;
-            this.cmbBoxLdSwitch1MPC.SelectedIndexChanged += new System.EventHandler(this.welrevexCmbMPC_SelectedIndexChanged);
+            this.cmbBoxLdSwitch1MPC.SelectedIndexChanged += new System.EventHandler(this.maximCmbMPC_SelectedIndexChanged);
             // 
             // radBtnLdSwitch1Dis
             // 
@@ -263,7 +263,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch1Dis.Tag = "0";
             this.radBtnLdSwitch1Dis.Text = "Disabled";
             this.radBtnLdSwitch1Dis.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch1Dis.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch1Dis.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // radBtnLdSwitch1EnByMPC
             // 
@@ -277,7 +277,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch1EnByMPC.Tag = "2";
             this.radBtnLdSwitch1EnByMPC.Text = "Enabled by MPC";
             this.radBtnLdSwitch1EnByMPC.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch1EnByMPC.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch1EnByMPC.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // radBtnLdSwitch1En
             // 
@@ -291,7 +291,7 @@ namespace MAX20345EVKit
             this.radBtnLdSwitch1En.Tag = "1";
             this.radBtnLdSwitch1En.Text = "Enabled";
             this.radBtnLdSwitch1En.UseVisualStyleBackColor = true;
-            this.radBtnLdSwitch1En.CheckedChanged += new System.EventHandler(this.welrevexRadioBtn_CheckedChanged);
+            this.radBtnLdSwitch1En.CheckedChanged += new System.EventHandler(this.maximRadioBtn_CheckedChanged);
             // 
             // label120
             // 
@@ -729,6 +729,19 @@ namespace MAX20345EVKit
             this.lblHeader5.TabIndex = 2;
             this.lblHeader5.Text = "5";
             this.lblHeader5.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // lblBit1
+            // 
+            this.lblBit1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblBit1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lblBit1.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBit1.Location = new System.Drawing.Point(768, 35);
+            this.lblBit1.Name = "lblBit1";
+            this.lblBit1.Size = new System.Drawing.Size(118, 21);
+            this.lblBit1.TabIndex = 14;
+            this.lblBit1.Text = "BIT_1";
+            this.lblBit1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblBit1.Click += new System.EventHandler(this.lblBit_Click);
             // 
             // lblHeader1
             // 

@@ -4,6 +4,937 @@ namespace MAX20345EVKit
 {
     public partial class Form1 :Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// Creates every control, lays out the menu, the timer, the tooltips, the tab control and
+        /// the start of the General tab, then hands over to InitializeComponentPart2 to Part9.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.connectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pollingEnabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.chargerLockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buck1LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buck2LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buck3LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buckBoostLockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDO1LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDO2LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lDO3LockedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.lockUnlockToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.toolTipBit0 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit1 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit2 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit3 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit4 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit5 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit6 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTipBit7 = new System.Windows.Forms.ToolTip(this.components);
+            this.maximTabControl = new MaximStyle.MaximTabControl();
+            this.tabPageRegMap = new System.Windows.Forms.TabPage();
+            this.tabPageGeneral = new System.Windows.Forms.TabPage();
+            this.maximGroupBox9 = new MaximStyle.MaximGroupBox();
+            this.maximCheckBoxMPCPup = new MaximStyle.MaximCheckBox();
+            this.maximCheckBoxMPCRes = new MaximStyle.MaximCheckBox();
+            this.maximCheckBoxMPCHiZB = new MaximStyle.MaximCheckBox();
+            this.maximCheckBoxMPCOD = new MaximStyle.MaximCheckBox();
+            this.maximCheckBoxMPCOut = new MaximStyle.MaximCheckBox();
+            this.cmbBoxMPCSelect = new MaximStyle.MaximComboBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.btnReadAllGeneral = new MaximStyle.MaximButton();
+            this.maximGroupBox5 = new MaximStyle.MaximGroupBox();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.label41 = new System.Windows.Forms.Label();
+            this.cmbBoxMONPinSrc = new MaximStyle.MaximComboBox();
+            this.radBtnMONOffHiZ = new MaximStyle.MaximRadioButton();
+            this.radBtnMONOffLow = new MaximStyle.MaximRadioButton();
+            this.label39 = new System.Windows.Forms.Label();
+            this.radBtnMONResPart4_1 = new MaximStyle.MaximRadioButton();
+            this.radBtnMONResPart3_1 = new MaximStyle.MaximRadioButton();
+            this.radBtnMONResPart2_1 = new MaximStyle.MaximRadioButton();
+            this.radBtnMONResPart1_1 = new MaximStyle.MaximRadioButton();
+            this.label40 = new System.Windows.Forms.Label();
+            this.maximGroupBox6 = new MaximStyle.MaximGroupBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.btnSetSysMinVoltage = new MaximStyle.MaximButton();
+            this.textBoxSysMinVoltage = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.trackBarSysMinVoltage = new MaximStyle.MaximHTrackBar();
+            this.label44 = new System.Windows.Forms.Label();
+            this.cmbBoxILim = new MaximStyle.MaximComboBox();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.radBtnCHGINILim10 = new MaximStyle.MaximRadioButton();
+            this.radBtnCHGINILim1 = new MaximStyle.MaximRadioButton();
+            this.radBtnCHGINILim0_5 = new MaximStyle.MaximRadioButton();
+            this.radBtnCHGINILimNoBlank = new MaximStyle.MaximRadioButton();
+            this.label45 = new System.Windows.Forms.Label();
+            this.maximGroupBox7 = new MaximStyle.MaximGroupBox();
+            this.lblPFN1 = new System.Windows.Forms.Label();
+            this.lblPFN2 = new System.Windows.Forms.Label();
+            this.lblMPC2 = new System.Windows.Forms.Label();
+            this.lblMPC3 = new System.Windows.Forms.Label();
+            this.lblMPC0 = new System.Windows.Forms.Label();
+            this.lblMPC1 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.maximGroupBox8 = new MaximStyle.MaximGroupBox();
+            this.lblBootDly = new System.Windows.Forms.Label();
+            this.lblChgAlwTry = new System.Windows.Forms.Label();
+            this.lblPwrRstCfg = new System.Windows.Forms.Label();
+            this.lblSftRstCfg = new System.Windows.Forms.Label();
+            this.lblChipID = new System.Windows.Forms.Label();
+            this.lblChipRev = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.btnReadInterruptsGeneral = new MaximStyle.MaximButton();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.dgv_General = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label72 = new System.Windows.Forms.Label();
+            this.tabPageCharger = new System.Windows.Forms.TabPage();
+            this.btnReadAllCharger = new MaximStyle.MaximButton();
+            this.maximGroupBox2 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox1 = new MaximStyle.MaximGroupBox();
+            this.btnReadInterruptsCharger = new MaximStyle.MaximButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.cmbBoxT3T4IFChg = new MaximStyle.MaximComboBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.cmbBoxT3T4BatReg = new MaximStyle.MaximComboBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.cmbBoxT2T3IFChg = new MaximStyle.MaximComboBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.cmbBoxT2T3BatReg = new MaximStyle.MaximComboBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.cmbBoxT1T2IFChg = new MaximStyle.MaximComboBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.cmbBoxT1T2BatReg = new MaximStyle.MaximComboBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.cmbBoxChgIStep = new MaximStyle.MaximComboBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.cmbBoxChgStepHyst = new MaximStyle.MaximComboBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.cmbBoxChgStepRise = new MaximStyle.MaximComboBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.cmbBoxChargerThmEn = new MaximStyle.MaximComboBox();
+            this.tglBtnChargerAutoRestart = new MaximStyle.MaximToggleButton();
+            this.tglBtnChargerAutoStop = new MaximStyle.MaximToggleButton();
+            this.label6 = new System.Windows.Forms.Label();
+            this.cmbBoxMtChgTmr = new MaximStyle.MaximComboBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.cmbBoxFChgTmr = new MaximStyle.MaximComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.cmbBoxPChgTmr = new MaximStyle.MaximComboBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.cmbBoxVPChg = new MaximStyle.MaximComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cmbBoxIPChg = new MaximStyle.MaximComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.cmbBoxChgDone = new MaximStyle.MaximComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cmbBoxChargerBatReChg = new MaximStyle.MaximComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cmbBoxChargerBatReg = new MaximStyle.MaximComboBox();
+            this.tglBtnChargerEn = new MaximStyle.MaximToggleButton();
+            this.dgv_Charger = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tabPageBuck1 = new System.Windows.Forms.TabPage();
+            this.btnReadInterruptsBuck1 = new MaximStyle.MaximButton();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.label82 = new System.Windows.Forms.Label();
+            this.maximGroupBox14 = new MaximStyle.MaximGroupBox();
+            this.btnReadAllBuck1 = new MaximStyle.MaximButton();
+            this.maximGroupBox4 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox10 = new MaximStyle.MaximGroupBox();
+            this.dgv_Buck1 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn3 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tglBtnBuck1FETScaling = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck1LowEMI = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck1VltRamp = new MaximStyle.MaximToggleButton();
+            this.label81 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck1ZeroCrossCur = new MaximStyle.MaximComboBox();
+            this.radBtnBuck1SoftStart50 = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck1SoftStart100 = new MaximStyle.MaximRadioButton();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck1DVSVlt4 = new MaximStyle.MaximComboBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck1DVSVlt2 = new MaximStyle.MaximComboBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck1DVSVlt1 = new MaximStyle.MaximComboBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck1DVSMode = new MaximStyle.MaximComboBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck1DVSVlt3 = new MaximStyle.MaximComboBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.tglBtnBuck1ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck1PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck1AdptPeakCurEn = new MaximStyle.MaximToggleButton();
+            this.btnBuck1IPeak = new MaximStyle.MaximButton();
+            this.textBoxBuck1IPeak = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.trackBarBuck1IPeak = new MaximStyle.MaximHTrackBar();
+            this.btnBuck1Voltage = new MaximStyle.MaximButton();
+            this.textBoxBuck1Voltage = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.trackBarBuck1Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck1MPC = new MaximStyle.MaximComboBox();
+            this.radBtnBuck1Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck1EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck1En = new MaximStyle.MaximRadioButton();
+            this.label27 = new System.Windows.Forms.Label();
+            this.tabPageBuck2 = new System.Windows.Forms.TabPage();
+            this.btnReadInterruptsBuck2 = new MaximStyle.MaximButton();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label21 = new System.Windows.Forms.Label();
+            this.maximGroupBox3 = new MaximStyle.MaximGroupBox();
+            this.btnReadAllBuck2 = new MaximStyle.MaximButton();
+            this.maximGroupBox11 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox15 = new MaximStyle.MaximGroupBox();
+            this.dgv_Buck2 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn4 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tglBtnBuck2FETScaling = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck2LowEMI = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck2VltRamp = new MaximStyle.MaximToggleButton();
+            this.label22 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck2ZeroCrossCur = new MaximStyle.MaximComboBox();
+            this.radBtnBuck2SoftStart50 = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck2SoftStart100 = new MaximStyle.MaximRadioButton();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck2DVSVlt4 = new MaximStyle.MaximComboBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck2DVSVlt2 = new MaximStyle.MaximComboBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck2DVSVlt1 = new MaximStyle.MaximComboBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck2DVSMode = new MaximStyle.MaximComboBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck2DVSVlt3 = new MaximStyle.MaximComboBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.tglBtnBuck2ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck2PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck2AdptPeakCurEn = new MaximStyle.MaximToggleButton();
+            this.btnBuck2IPeak = new MaximStyle.MaximButton();
+            this.textBoxBuck2IPeak = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.trackBarBuck2IPeak = new MaximStyle.MaximHTrackBar();
+            this.btnBuck2Voltage = new MaximStyle.MaximButton();
+            this.textBoxBuck2Voltage = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.trackBarBuck2Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck2MPC = new MaximStyle.MaximComboBox();
+            this.radBtnBuck2Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck2EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck2En = new MaximStyle.MaximRadioButton();
+            this.label86 = new System.Windows.Forms.Label();
+            this.tabPageBuck3 = new System.Windows.Forms.TabPage();
+            this.maximButton13 = new MaximStyle.MaximButton();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.label37 = new System.Windows.Forms.Label();
+            this.maximGroupBox12 = new MaximStyle.MaximGroupBox();
+            this.maximButton14 = new MaximStyle.MaximButton();
+            this.maximGroupBox13 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox16 = new MaximStyle.MaximGroupBox();
+            this.dgv_Buck3 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn5 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tglBtnBuck3FETScaling = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck3LowEMI = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck3VltRamp = new MaximStyle.MaximToggleButton();
+            this.label38 = new System.Windows.Forms.Label();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck3ZeroCrossCur = new MaximStyle.MaximComboBox();
+            this.radBtnBuck3SoftStart50 = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck3SoftStart100 = new MaximStyle.MaximRadioButton();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck3DVSVlt4 = new MaximStyle.MaximComboBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck3DVSVlt2 = new MaximStyle.MaximComboBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck3DVSVlt1 = new MaximStyle.MaximComboBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck3DVSMode = new MaximStyle.MaximComboBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.cmbBoxBuck3DVSVlt3 = new MaximStyle.MaximComboBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.tglBtnBuck3ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck3PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBuck3AdptPeakCurEn = new MaximStyle.MaximToggleButton();
+            this.btnBuck3IPeak = new MaximStyle.MaximButton();
+            this.textBoxBuck3IPeak = new System.Windows.Forms.TextBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.trackBarBuck3IPeak = new MaximStyle.MaximHTrackBar();
+            this.btnBuck3Voltage = new MaximStyle.MaximButton();
+            this.textBoxBuck3Voltage = new System.Windows.Forms.TextBox();
+            this.label89 = new System.Windows.Forms.Label();
+            this.trackBarBuck3Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.cmbBoxBuck3MPC = new MaximStyle.MaximComboBox();
+            this.radBtnBuck3Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck3EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnBuck3En = new MaximStyle.MaximRadioButton();
+            this.label90 = new System.Windows.Forms.Label();
+            this.tabPageBB = new System.Windows.Forms.TabPage();
+            this.maximGroupBox22 = new MaximStyle.MaximGroupBox();
+            this.maximButton22 = new MaximStyle.MaximButton();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.tglBtnLDO3LoadSwMd = new MaximStyle.MaximToggleButton();
+            this.btnLDO3Voltage = new MaximStyle.MaximButton();
+            this.textBoxLDO3Voltage = new System.Windows.Forms.TextBox();
+            this.label99 = new System.Windows.Forms.Label();
+            this.trackBarLDO3Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.cmbBoxLDO3MPC = new MaximStyle.MaximComboBox();
+            this.radBtnLDO3Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO3EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO3En = new MaximStyle.MaximRadioButton();
+            this.label100 = new System.Windows.Forms.Label();
+            this.maximGroupBox18 = new MaximStyle.MaximGroupBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.tglBtnLDO2ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO2PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO2LoadSwMd = new MaximStyle.MaximToggleButton();
+            this.btnLDO2Voltage = new MaximStyle.MaximButton();
+            this.textBoxLDO2Voltage = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.trackBarLDO2Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.cmbBoxLDO2MPC = new MaximStyle.MaximComboBox();
+            this.radBtnLDO2Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO2EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO2En = new MaximStyle.MaximRadioButton();
+            this.label97 = new System.Windows.Forms.Label();
+            this.maximButton17 = new MaximStyle.MaximButton();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.dgv_LDO = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn6 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label91 = new System.Windows.Forms.Label();
+            this.maximGroupBox17 = new MaximStyle.MaximGroupBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.tglBtnLDO1ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO1PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO1LoadSwMd = new MaximStyle.MaximToggleButton();
+            this.btnLDO1Voltage = new MaximStyle.MaximButton();
+            this.textBoxLDO1Voltage = new System.Windows.Forms.TextBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.trackBarLDO1Voltage = new MaximStyle.MaximHTrackBar();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.cmbBoxLDO1MPC = new MaximStyle.MaximComboBox();
+            this.radBtnLDO1Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO1EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnLDO1En = new MaximStyle.MaximRadioButton();
+            this.label95 = new System.Windows.Forms.Label();
+            this.tabPageLSW = new System.Windows.Forms.TabPage();
+            this.maximButton1 = new MaximStyle.MaximButton();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.label46 = new System.Windows.Forms.Label();
+            this.maximButton27 = new MaximStyle.MaximButton();
+            this.maximGroupBox24 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox25 = new MaximStyle.MaximGroupBox();
+            this.dgv_LoadSwitches = new System.Windows.Forms.DataGridView();
+            this.dataGridViewTextBoxColumn16 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn8 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.label114 = new System.Windows.Forms.Label();
+            this.tglBtnLdSwitch2ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLdSwitch2PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.radBtnLdSwitch2VoltProtDis = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch2VoltProtEn = new MaximStyle.MaximRadioButton();
+            this.label112 = new System.Windows.Forms.Label();
+            this.cmbBoxLdSwitch2MPC = new MaximStyle.MaximComboBox();
+            this.radBtnLdSwitch2Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch2EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch2En = new MaximStyle.MaximRadioButton();
+            this.label116 = new System.Windows.Forms.Label();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.label118 = new System.Windows.Forms.Label();
+            this.tglBtnLdSwitch1ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLdSwitch1PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.radBtnLdSwitch1VoltProtDis = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch1VoltProtEn = new MaximStyle.MaximRadioButton();
+            this.label111 = new System.Windows.Forms.Label();
+            this.cmbBoxLdSwitch1MPC = new MaximStyle.MaximComboBox();
+            this.radBtnLdSwitch1Dis = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch1EnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnLdSwitch1En = new MaximStyle.MaximRadioButton();
+            this.label120 = new System.Windows.Forms.Label();
+            this.tableLayoutPanelRegisters = new System.Windows.Forms.TableLayoutPanel();
+            this.panelRegisterBits = new System.Windows.Forms.Panel();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.dgv_Registers = new System.Windows.Forms.DataGridView();
+            this.col_Address = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Register = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Value = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label59 = new System.Windows.Forms.Label();
+            this.btn_ReadAll = new MaximStyle.MaximButton();
+            this.dgv_RegDes = new System.Windows.Forms.DataGridView();
+            this.col_bit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Des = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label63 = new System.Windows.Forms.Label();
+            this.lblBit7 = new System.Windows.Forms.Label();
+            this.lblBit5 = new System.Windows.Forms.Label();
+            this.lblBit6 = new System.Windows.Forms.Label();
+            this.lblHeader7 = new System.Windows.Forms.Label();
+            this.lblBit4 = new System.Windows.Forms.Label();
+            this.lblHeader6 = new System.Windows.Forms.Label();
+            this.lblBit3 = new System.Windows.Forms.Label();
+            this.lblHeader0 = new System.Windows.Forms.Label();
+            this.lblBit2 = new System.Windows.Forms.Label();
+            this.lblHeader5 = new System.Windows.Forms.Label();
+            this.lblBit1 = new System.Windows.Forms.Label();
+            this.lblHeader1 = new System.Windows.Forms.Label();
+            this.lblBit0 = new System.Windows.Forms.Label();
+            this.lblHeader4 = new System.Windows.Forms.Label();
+            this.lblHeader2 = new System.Windows.Forms.Label();
+            this.lblHeader3 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.btnRegMapWrite = new MaximStyle.MaximButton();
+            this.btnRegMapRead = new MaximStyle.MaximButton();
+            this.maximStatusStrip1 = new MaximStyle.MaximStatusStrip();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.dgv_BuckBoost = new System.Windows.Forms.DataGridView();
+            this.maximGroupBox20 = new MaximStyle.MaximGroupBox();
+            this.maximGroupBox21 = new MaximStyle.MaximGroupBox();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.tabPageLDO = new System.Windows.Forms.TabPage();
+            this.maximGroupBox19 = new MaximStyle.MaximGroupBox();
+            this.radBtnBBoostEn = new MaximStyle.MaximRadioButton();
+            this.radBtnBBoostDis = new MaximStyle.MaximRadioButton();
+            this.radBtnBBoostEnByMPC = new MaximStyle.MaximRadioButton();
+            this.cmbBoxBBoostMPC = new MaximStyle.MaximComboBox();
+            this.trackBarBBoostVoltage = new MaximStyle.MaximHTrackBar();
+            this.btnBBoostVoltage = new MaximStyle.MaximButton();
+            this.cmbBoxBBoostIPeak1 = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostIPeak2 = new MaximStyle.MaximComboBox();
+            this.tglBtnBBoostAdptPeakCurEn = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostPsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostBuckMd = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostDisZeroCross = new MaximStyle.MaximToggleButton();
+            this.cmbBoxBBoostDVSMode = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostDVSVlt1 = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostDVSVlt2 = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostDVSVlt3 = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostDVSVlt4 = new MaximStyle.MaximComboBox();
+            this.cmbBoxBBoostSwitchFreq = new MaximStyle.MaximComboBox();
+            this.tglBtnBBoostVltRamp = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostLowEMI = new MaximStyle.MaximToggleButton();
+            this.tglBtnBBoostFETScaling = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO3PsvDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO3ActDischarge = new MaximStyle.MaximToggleButton();
+            this.tglBtnLDO3LoadSwMPC = new MaximStyle.MaximToggleButton();
+            this.textBoxBBoostVoltage = new System.Windows.Forms.TextBox();
+            this.radBtnBBoostFastMdEn = new MaximStyle.MaximRadioButton();
+            this.radBtnBBoostFastMdEnByMPC = new MaximStyle.MaximRadioButton();
+            this.radBtnBBoostFastMdDis = new MaximStyle.MaximRadioButton();
+            this.registerInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.menuStrip1.SuspendLayout();
+            this.maximTabControl.SuspendLayout();
+            this.tabPageGeneral.SuspendLayout();
+            this.maximGroupBox9.SuspendLayout();
+            this.maximGroupBox5.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panel12.SuspendLayout();
+            this.maximGroupBox6.SuspendLayout();
+            this.panel13.SuspendLayout();
+            this.maximGroupBox7.SuspendLayout();
+            this.maximGroupBox8.SuspendLayout();
+            this.panel14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_General)).BeginInit();
+            this.tabPageCharger.SuspendLayout();
+            this.maximGroupBox2.SuspendLayout();
+            this.maximGroupBox1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Charger)).BeginInit();
+            this.tabPageBuck1.SuspendLayout();
+            this.panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Buck1)).BeginInit();
+            this.maximGroupBox14.SuspendLayout();
+            this.panel7.SuspendLayout();
+            this.maximGroupBox4.SuspendLayout();
+            this.maximGroupBox10.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.tabPageBuck2.SuspendLayout();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Buck2)).BeginInit();
+            this.maximGroupBox3.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.maximGroupBox11.SuspendLayout();
+            this.maximGroupBox15.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.tabPageBuck3.SuspendLayout();
+            this.panel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Buck3)).BeginInit();
+            this.maximGroupBox12.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.maximGroupBox13.SuspendLayout();
+            this.maximGroupBox16.SuspendLayout();
+            this.panel18.SuspendLayout();
+            this.tabPageBB.SuspendLayout();
+            this.maximGroupBox22.SuspendLayout();
+            this.panel29.SuspendLayout();
+            this.panel23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_BuckBoost)).BeginInit();
+            this.maximGroupBox20.SuspendLayout();
+            this.maximGroupBox21.SuspendLayout();
+            this.panel24.SuspendLayout();
+            this.tabPageLDO.SuspendLayout();
+            this.maximGroupBox19.SuspendLayout();
+            this.panel22.SuspendLayout();
+            this.maximGroupBox18.SuspendLayout();
+            this.panel21.SuspendLayout();
+            this.panel19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_LDO)).BeginInit();
+            this.maximGroupBox17.SuspendLayout();
+            this.panel20.SuspendLayout();
+            this.tabPageLSW.SuspendLayout();
+            this.panel30.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_LoadSwitches)).BeginInit();
+            this.maximGroupBox24.SuspendLayout();
+            this.panel27.SuspendLayout();
+            this.panel26.SuspendLayout();
+            this.maximGroupBox25.SuspendLayout();
+            this.panel25.SuspendLayout();
+            this.panel28.SuspendLayout();
+            this.tabPageRegMap.SuspendLayout();
+            this.tableLayoutPanelRegisters.SuspendLayout();
+            this.panel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Registers)).BeginInit();
+            this.panel15.SuspendLayout();
+            this.panel17.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_RegDes)).BeginInit();
+            this.panelRegisterBits.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.registerInfoBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
+            this.connectToolStripMenuItem,
+            this.disconnectToolStripMenuItem,
+            this.optionsToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(1043, 24);
+            this.menuStrip1.TabIndex = 1;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileToolStripMenuItem.Text = "File";
+            // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // connectToolStripMenuItem
+            // 
+            this.connectToolStripMenuItem.Name = "connectToolStripMenuItem";
+            this.connectToolStripMenuItem.Size = new System.Drawing.Size(64, 20);
+            this.connectToolStripMenuItem.Text = "Connect";
+            this.connectToolStripMenuItem.Click += new System.EventHandler(this.connectToolStripMenuItem_Click);
+            // 
+            // disconnectToolStripMenuItem
+            // 
+            this.disconnectToolStripMenuItem.Name = "disconnectToolStripMenuItem";
+            this.disconnectToolStripMenuItem.Size = new System.Drawing.Size(78, 20);
+            this.disconnectToolStripMenuItem.Text = "Disconnect";
+            this.disconnectToolStripMenuItem.Click += new System.EventHandler(this.disconnectToolStripMenuItem_Click);
+            // 
+            // optionsToolStripMenuItem
+            // 
+            this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pollingEnabledToolStripMenuItem,
+            this.toolStripSeparator1,
+            this.chargerLockedToolStripMenuItem,
+            this.buck1LockedToolStripMenuItem,
+            this.buck2LockedToolStripMenuItem,
+            this.buck3LockedToolStripMenuItem,
+            this.buckBoostLockedToolStripMenuItem,
+            this.lDO1LockedToolStripMenuItem,
+            this.lDO2LockedToolStripMenuItem,
+            this.lDO3LockedToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.lockUnlockToolStripMenuItem});
+            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+            this.optionsToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
+            this.optionsToolStripMenuItem.Text = "Options";
+            // 
+            // pollingEnabledToolStripMenuItem
+            // 
+            this.pollingEnabledToolStripMenuItem.CheckOnClick = true;
+            this.pollingEnabledToolStripMenuItem.Name = "pollingEnabledToolStripMenuItem";
+            this.pollingEnabledToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.pollingEnabledToolStripMenuItem.Text = "Disable Polling";
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(177, 6);
+            // 
+            // chargerLockedToolStripMenuItem
+            // 
+            this.chargerLockedToolStripMenuItem.Name = "chargerLockedToolStripMenuItem";
+            this.chargerLockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.chargerLockedToolStripMenuItem.Text = "Charger Locked";
+            this.chargerLockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // buck1LockedToolStripMenuItem
+            // 
+            this.buck1LockedToolStripMenuItem.Name = "buck1LockedToolStripMenuItem";
+            this.buck1LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.buck1LockedToolStripMenuItem.Text = "Buck1 Locked";
+            this.buck1LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // buck2LockedToolStripMenuItem
+            // 
+            this.buck2LockedToolStripMenuItem.Name = "buck2LockedToolStripMenuItem";
+            this.buck2LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.buck2LockedToolStripMenuItem.Text = "Buck2 Locked";
+            this.buck2LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // buck3LockedToolStripMenuItem
+            // 
+            this.buck3LockedToolStripMenuItem.Name = "buck3LockedToolStripMenuItem";
+            this.buck3LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.buck3LockedToolStripMenuItem.Text = "Buck3 Locked";
+            this.buck3LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // buckBoostLockedToolStripMenuItem
+            // 
+            this.buckBoostLockedToolStripMenuItem.Name = "buckBoostLockedToolStripMenuItem";
+            this.buckBoostLockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.buckBoostLockedToolStripMenuItem.Text = "Buck-Boost Locked";
+            this.buckBoostLockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // lDO1LockedToolStripMenuItem
+            // 
+            this.lDO1LockedToolStripMenuItem.Name = "lDO1LockedToolStripMenuItem";
+            this.lDO1LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.lDO1LockedToolStripMenuItem.Text = "LDO1 Locked";
+            this.lDO1LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // lDO2LockedToolStripMenuItem
+            // 
+            this.lDO2LockedToolStripMenuItem.Name = "lDO2LockedToolStripMenuItem";
+            this.lDO2LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.lDO2LockedToolStripMenuItem.Text = "LDO2 Locked";
+            this.lDO2LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // lDO3LockedToolStripMenuItem
+            // 
+            this.lDO3LockedToolStripMenuItem.Name = "lDO3LockedToolStripMenuItem";
+            this.lDO3LockedToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.lDO3LockedToolStripMenuItem.Text = "LDO3 Locked";
+            this.lDO3LockedToolStripMenuItem.Click += new System.EventHandler(this.toggleToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(177, 6);
+            // 
+            // lockUnlockToolStripMenuItem
+            // 
+            this.lockUnlockToolStripMenuItem.Name = "lockUnlockToolStripMenuItem";
+            this.lockUnlockToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.lockUnlockToolStripMenuItem.Text = "Lock/Unlock";
+            this.lockUnlockToolStripMenuItem.Click += new System.EventHandler(this.lockUnlockToolStripMenuItem_Click);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.helpToolStripMenuItem.Text = "Help";
+            // 
+            // aboutToolStripMenuItem
+            // 
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // toolTipBit0
+            // 
+            this.toolTipBit0.AutoPopDelay = 10000;
+            this.toolTipBit0.InitialDelay = 500;
+            this.toolTipBit0.ReshowDelay = 100;
+            // 
+            // toolTipBit1
+            // 
+            this.toolTipBit1.AutoPopDelay = 10000;
+            this.toolTipBit1.InitialDelay = 500;
+            this.toolTipBit1.ReshowDelay = 100;
+            // 
+            // toolTipBit2
+            // 
+            this.toolTipBit2.AutoPopDelay = 10000;
+            this.toolTipBit2.InitialDelay = 500;
+            this.toolTipBit2.ReshowDelay = 100;
+            // 
+            // toolTipBit3
+            // 
+            this.toolTipBit3.AutoPopDelay = 10000;
+            this.toolTipBit3.InitialDelay = 500;
+            this.toolTipBit3.ReshowDelay = 100;
+            // 
+            // toolTipBit4
+            // 
+            this.toolTipBit4.AutoPopDelay = 10000;
+            this.toolTipBit4.InitialDelay = 500;
+            this.toolTipBit4.ReshowDelay = 100;
+            // 
+            // toolTipBit5
+            // 
+            this.toolTipBit5.AutoPopDelay = 10000;
+            this.toolTipBit5.InitialDelay = 500;
+            this.toolTipBit5.ReshowDelay = 100;
+            // 
+            // toolTipBit6
+            // 
+            this.toolTipBit6.AutoPopDelay = 10000;
+            this.toolTipBit6.InitialDelay = 500;
+            this.toolTipBit6.ReshowDelay = 100;
+            // 
+            // toolTipBit7
+            // 
+            this.toolTipBit7.AutoPopDelay = 10000;
+            this.toolTipBit7.InitialDelay = 500;
+            this.toolTipBit7.ReshowDelay = 100;
+            // 
+            // maximTabControl
+            // 
+            this.maximTabControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.maximTabControl.Controls.Add(this.tabPageRegMap);
+            this.maximTabControl.Controls.Add(this.tabPageGeneral);
+            this.maximTabControl.Controls.Add(this.tabPageCharger);
+            this.maximTabControl.Controls.Add(this.tabPageBuck1);
+            this.maximTabControl.Controls.Add(this.tabPageBuck2);
+            this.maximTabControl.Controls.Add(this.tabPageBuck3);
+            this.maximTabControl.Controls.Add(this.tabPageBB);
+            this.maximTabControl.Controls.Add(this.tabPageLDO);
+            this.maximTabControl.Controls.Add(this.tabPageLSW);
+            this.maximTabControl.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximTabControl.Location = new System.Drawing.Point(0, 24);
+            this.maximTabControl.Name = "maximTabControl";
+            this.maximTabControl.SelectedIndex = 0;
+            this.maximTabControl.Size = new System.Drawing.Size(1041, 723);
+            this.maximTabControl.TabIndex = 2;
+            this.maximTabControl.Selected += new System.Windows.Forms.TabControlEventHandler(this.maximTabControl_Selected);
+            // 
+            // tabPageGeneral
+            // 
+            this.tabPageGeneral.AutoScroll = true;
+            this.tabPageGeneral.Controls.Add(this.maximGroupBox9);
+            this.tabPageGeneral.Controls.Add(this.btnReadAllGeneral);
+            this.tabPageGeneral.Controls.Add(this.maximGroupBox5);
+            this.tabPageGeneral.Controls.Add(this.maximGroupBox6);
+            this.tabPageGeneral.Controls.Add(this.maximGroupBox7);
+            this.tabPageGeneral.Controls.Add(this.maximGroupBox8);
+            this.tabPageGeneral.Controls.Add(this.btnReadInterruptsGeneral);
+            this.tabPageGeneral.Controls.Add(this.panel14);
+            this.tabPageGeneral.Controls.Add(this.label72);
+            this.tabPageGeneral.Location = new System.Drawing.Point(4, 25);
+            this.tabPageGeneral.Name = "tabPageGeneral";
+            this.tabPageGeneral.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageGeneral.Size = new System.Drawing.Size(1033, 696);
+            this.tabPageGeneral.TabIndex = 11;
+            this.tabPageGeneral.Text = "General";
+            this.tabPageGeneral.UseVisualStyleBackColor = true;
+            // 
+            // maximGroupBox9
+            // 
+            this.maximGroupBox9.BackgroundColor = System.Drawing.Color.White;
+            this.maximGroupBox9.Controls.Add(this.maximCheckBoxMPCPup);
+            this.maximGroupBox9.Controls.Add(this.maximCheckBoxMPCRes);
+            this.maximGroupBox9.Controls.Add(this.maximCheckBoxMPCHiZB);
+            this.maximGroupBox9.Controls.Add(this.maximCheckBoxMPCOD);
+            this.maximGroupBox9.Controls.Add(this.maximCheckBoxMPCOut);
+            this.maximGroupBox9.Controls.Add(this.cmbBoxMPCSelect);
+            this.maximGroupBox9.Controls.Add(this.label73);
+            this.maximGroupBox9.Font = new System.Drawing.Font("Arial", 12F);
+            this.maximGroupBox9.Location = new System.Drawing.Point(17, 447);
+            this.maximGroupBox9.Name = "maximGroupBox9";
+            this.maximGroupBox9.Size = new System.Drawing.Size(245, 225);
+            this.maximGroupBox9.TabIndex = 53;
+            this.maximGroupBox9.TabStop = false;
+            this.maximGroupBox9.Text = "MPC Configuration";
+            // 
+            // maximCheckBoxMPCPup
+            // 
+            this.maximCheckBoxMPCPup.AutoSize = true;
+            this.maximCheckBoxMPCPup.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximCheckBoxMPCPup.Location = new System.Drawing.Point(25, 84);
+            this.maximCheckBoxMPCPup.Name = "maximCheckBoxMPCPup";
+            this.maximCheckBoxMPCPup.Size = new System.Drawing.Size(143, 21);
+            this.maximCheckBoxMPCPup.TabIndex = 18;
+            this.maximCheckBoxMPCPup.Tag = "1";
+            this.maximCheckBoxMPCPup.Text = "Pullup Enable";
+            this.maximCheckBoxMPCPup.UseVisualStyleBackColor = true;
+            this.maximCheckBoxMPCPup.CheckedChanged += new System.EventHandler(this.maximCheckBox_CheckedChanged);
+            // 
+            // maximCheckBoxMPCRes
+            // 
+            this.maximCheckBoxMPCRes.AutoSize = true;
+            this.maximCheckBoxMPCRes.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximCheckBoxMPCRes.Location = new System.Drawing.Point(25, 109);
+            this.maximCheckBoxMPCRes.Name = "maximCheckBoxMPCRes";
+            this.maximCheckBoxMPCRes.Size = new System.Drawing.Size(179, 21);
+            this.maximCheckBoxMPCRes.TabIndex = 19;
+            this.maximCheckBoxMPCRes.Tag = "1";
+            this.maximCheckBoxMPCRes.Text = "Resistor Presence";
+            this.maximCheckBoxMPCRes.UseVisualStyleBackColor = true;
+            this.maximCheckBoxMPCRes.CheckedChanged += new System.EventHandler(this.maximCheckBox_CheckedChanged);
+            // 
+            // maximCheckBoxMPCHiZB
+            // 
+            this.maximCheckBoxMPCHiZB.AutoSize = true;
+            this.maximCheckBoxMPCHiZB.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximCheckBoxMPCHiZB.Location = new System.Drawing.Point(25, 134);
+            this.maximCheckBoxMPCHiZB.Name = "maximCheckBoxMPCHiZB";
+            this.maximCheckBoxMPCHiZB.Size = new System.Drawing.Size(170, 21);
+            this.maximCheckBoxMPCHiZB.TabIndex = 20;
+            this.maximCheckBoxMPCHiZB.Tag = "1";
+            this.maximCheckBoxMPCHiZB.Text = "Output Direction";
+            this.maximCheckBoxMPCHiZB.UseVisualStyleBackColor = true;
+            this.maximCheckBoxMPCHiZB.CheckedChanged += new System.EventHandler(this.maximCheckBox_CheckedChanged);
+            // 
+            // maximCheckBoxMPCOD
+            // 
+            this.maximCheckBoxMPCOD.AutoSize = true;
+            this.maximCheckBoxMPCOD.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximCheckBoxMPCOD.Location = new System.Drawing.Point(25, 159);
+            this.maximCheckBoxMPCOD.Name = "maximCheckBoxMPCOD";
+            this.maximCheckBoxMPCOD.Size = new System.Drawing.Size(179, 21);
+            this.maximCheckBoxMPCOD.TabIndex = 21;
+            this.maximCheckBoxMPCOD.Tag = "1";
+            this.maximCheckBoxMPCOD.Text = "Open-Drain Output";
+            this.maximCheckBoxMPCOD.UseVisualStyleBackColor = true;
+            this.maximCheckBoxMPCOD.CheckedChanged += new System.EventHandler(this.maximCheckBox_CheckedChanged);
+            // 
+            // maximCheckBoxMPCOut
+            // 
+            this.maximCheckBoxMPCOut.AutoSize = true;
+            this.maximCheckBoxMPCOut.Font = new System.Drawing.Font("Arial", 11F);
+            this.maximCheckBoxMPCOut.Location = new System.Drawing.Point(25, 184);
+            this.maximCheckBoxMPCOut.Name = "maximCheckBoxMPCOut";
+            this.maximCheckBoxMPCOut.Size = new System.Drawing.Size(179, 21);
+            this.maximCheckBoxMPCOut.TabIndex = 22;
+            this.maximCheckBoxMPCOut.Tag = "1";
+            this.maximCheckBoxMPCOut.Text = "Output Value High";
+            this.maximCheckBoxMPCOut.UseVisualStyleBackColor = true;
+            this.maximCheckBoxMPCOut.CheckedChanged += new System.EventHandler(this.maximCheckBox_CheckedChanged);
+            // 
+            // cmbBoxMPCSelect
+            // 
+            this.cmbBoxMPCSelect.BackColor = System.Drawing.Color.White;
+            this.cmbBoxMPCSelect.DropDownHeight = 200;
+            this.cmbBoxMPCSelect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBoxMPCSelect.DropDownWidth = 0;
+            this.cmbBoxMPCSelect.Font = new System.Drawing.Font("Arial", 11F);
+            this.cmbBoxMPCSelect.Items.AddRange(new object[] {
+            "MPC0",
+            "MPC1",
+            "MPC2",
+            "MPC3"});
+            this.cmbBoxMPCSelect.Location = new System.Drawing.Point(118, 49);
+            this.cmbBoxMPCSelect.Name = "cmbBoxMPCSelect";
+            this.cmbBoxMPCSelect.Size = new System.Drawing.Size(105, 24);
+            this.cmbBoxMPCSelect.TabIndex = 17;
+            this.cmbBoxMPCSelect.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.cmbBoxMPCSelect.TextAlignDropDownList = System.Windows.Forms.HorizontalAlignment.Left;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+        }
+
         private void InitializeComponentPart2()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -254,6 +1185,19 @@ namespace MAX20345EVKit
             this.btnSetSysMinVoltage.Text = "Set";
             this.btnSetSysMinVoltage.UseVisualStyleBackColor = true;
             this.btnSetSysMinVoltage.Click += new System.EventHandler(this.maximTrackBarBtnSet_Click);
+            // 
+            // textBoxSysMinVoltage
+            // 
+            this.textBoxSysMinVoltage.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxSysMinVoltage.Location = new System.Drawing.Point(272, 256);
+            this.textBoxSysMinVoltage.Name = "textBoxSysMinVoltage";
+            this.textBoxSysMinVoltage.Size = new System.Drawing.Size(74, 25);
+            this.textBoxSysMinVoltage.TabIndex = 63;
+            this.textBoxSysMinVoltage.Text = "3.6V";
+            this.textBoxSysMinVoltage.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBoxSysMinVoltage.TextChanged += new System.EventHandler(this.textBoxTrackBar_TextChanged);
+            this.textBoxSysMinVoltage.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxSysMinVoltage_KeyPress);
+            this.textBoxSysMinVoltage.Leave += new System.EventHandler(this.textBoxSysMinVoltage_Leave);
             // 
             // label43
             // 
@@ -1058,5 +2002,467 @@ namespace MAX20345EVKit
             this.cmbBoxT1T2BatReg.Location = new System.Drawing.Point(275, 189);
             this.cmbBoxT1T2BatReg.Name = "cmbBoxT1T2BatReg";
         }
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem connectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem disconnectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pollingEnabledToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem chargerLockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem buck1LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem buck2LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem buck3LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem buckBoostLockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem lDO1LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem lDO2LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem lDO3LockedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem lockUnlockToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ToolTip toolTipBit0;
+        private System.Windows.Forms.ToolTip toolTipBit1;
+        private System.Windows.Forms.ToolTip toolTipBit2;
+        private System.Windows.Forms.ToolTip toolTipBit3;
+        private System.Windows.Forms.ToolTip toolTipBit4;
+        private System.Windows.Forms.ToolTip toolTipBit5;
+        private System.Windows.Forms.ToolTip toolTipBit6;
+        private System.Windows.Forms.ToolTip toolTipBit7;
+        private MaximStyle.MaximTabControl maximTabControl;
+        private System.Windows.Forms.TabPage tabPageRegMap;
+        private System.Windows.Forms.TabPage tabPageGeneral;
+        private MaximStyle.MaximGroupBox maximGroupBox9;
+        private MaximStyle.MaximCheckBox maximCheckBoxMPCPup;
+        private MaximStyle.MaximCheckBox maximCheckBoxMPCRes;
+        private MaximStyle.MaximCheckBox maximCheckBoxMPCHiZB;
+        private MaximStyle.MaximCheckBox maximCheckBoxMPCOD;
+        private MaximStyle.MaximCheckBox maximCheckBoxMPCOut;
+        private MaximStyle.MaximComboBox cmbBoxMPCSelect;
+        private System.Windows.Forms.Label label73;
+        private MaximStyle.MaximButton btnReadAllGeneral;
+        private MaximStyle.MaximGroupBox maximGroupBox5;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Label label41;
+        private MaximStyle.MaximComboBox cmbBoxMONPinSrc;
+        private MaximStyle.MaximRadioButton radBtnMONOffHiZ;
+        private MaximStyle.MaximRadioButton radBtnMONOffLow;
+        private System.Windows.Forms.Label label39;
+        private MaximStyle.MaximRadioButton radBtnMONResPart4_1;
+        private MaximStyle.MaximRadioButton radBtnMONResPart3_1;
+        private MaximStyle.MaximRadioButton radBtnMONResPart2_1;
+        private MaximStyle.MaximRadioButton radBtnMONResPart1_1;
+        private System.Windows.Forms.Label label40;
+        private MaximStyle.MaximGroupBox maximGroupBox6;
+        private System.Windows.Forms.Label label42;
+        private MaximStyle.MaximButton btnSetSysMinVoltage;
+        private System.Windows.Forms.TextBox textBoxSysMinVoltage;
+        private System.Windows.Forms.Label label43;
+        private MaximStyle.MaximHTrackBar trackBarSysMinVoltage;
+        private System.Windows.Forms.Label label44;
+        private MaximStyle.MaximComboBox cmbBoxILim;
+        private System.Windows.Forms.Panel panel13;
+        private MaximStyle.MaximRadioButton radBtnCHGINILim10;
+        private MaximStyle.MaximRadioButton radBtnCHGINILim1;
+        private MaximStyle.MaximRadioButton radBtnCHGINILim0_5;
+        private MaximStyle.MaximRadioButton radBtnCHGINILimNoBlank;
+        private System.Windows.Forms.Label label45;
+        private MaximStyle.MaximGroupBox maximGroupBox7;
+        private System.Windows.Forms.Label lblPFN1;
+        private System.Windows.Forms.Label lblPFN2;
+        private System.Windows.Forms.Label lblMPC2;
+        private System.Windows.Forms.Label lblMPC3;
+        private System.Windows.Forms.Label lblMPC0;
+        private System.Windows.Forms.Label lblMPC1;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private MaximStyle.MaximGroupBox maximGroupBox8;
+        private System.Windows.Forms.Label lblBootDly;
+        private System.Windows.Forms.Label lblChgAlwTry;
+        private System.Windows.Forms.Label lblPwrRstCfg;
+        private System.Windows.Forms.Label lblSftRstCfg;
+        private System.Windows.Forms.Label lblChipID;
+        private System.Windows.Forms.Label lblChipRev;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private MaximStyle.MaximButton btnReadInterruptsGeneral;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.DataGridView dgv_General;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.TabPage tabPageCharger;
+        private MaximStyle.MaximButton btnReadAllCharger;
+        private MaximStyle.MaximGroupBox maximGroupBox2;
+        private MaximStyle.MaximGroupBox maximGroupBox1;
+        private MaximStyle.MaximButton btnReadInterruptsCharger;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label18;
+        private MaximStyle.MaximComboBox cmbBoxT3T4IFChg;
+        private System.Windows.Forms.Label label19;
+        private MaximStyle.MaximComboBox cmbBoxT3T4BatReg;
+        private System.Windows.Forms.Label label14;
+        private MaximStyle.MaximComboBox cmbBoxT2T3IFChg;
+        private System.Windows.Forms.Label label17;
+        private MaximStyle.MaximComboBox cmbBoxT2T3BatReg;
+        private System.Windows.Forms.Label label15;
+        private MaximStyle.MaximComboBox cmbBoxT1T2IFChg;
+        private System.Windows.Forms.Label label16;
+        private MaximStyle.MaximComboBox cmbBoxT1T2BatReg;
+        private System.Windows.Forms.Label label12;
+        private MaximStyle.MaximComboBox cmbBoxChgIStep;
+        private System.Windows.Forms.Label label11;
+        private MaximStyle.MaximComboBox cmbBoxChgStepHyst;
+        private System.Windows.Forms.Label label10;
+        private MaximStyle.MaximComboBox cmbBoxChgStepRise;
+        private System.Windows.Forms.Label label9;
+        private MaximStyle.MaximComboBox cmbBoxChargerThmEn;
+        private MaximStyle.MaximToggleButton tglBtnChargerAutoRestart;
+        private MaximStyle.MaximToggleButton tglBtnChargerAutoStop;
+        private System.Windows.Forms.Label label6;
+        private MaximStyle.MaximComboBox cmbBoxMtChgTmr;
+        private System.Windows.Forms.Label label7;
+        private MaximStyle.MaximComboBox cmbBoxFChgTmr;
+        private System.Windows.Forms.Label label8;
+        private MaximStyle.MaximComboBox cmbBoxPChgTmr;
+        private System.Windows.Forms.Label label5;
+        private MaximStyle.MaximComboBox cmbBoxVPChg;
+        private System.Windows.Forms.Label label3;
+        private MaximStyle.MaximComboBox cmbBoxIPChg;
+        private System.Windows.Forms.Label label4;
+        private MaximStyle.MaximComboBox cmbBoxChgDone;
+        private System.Windows.Forms.Label label2;
+        private MaximStyle.MaximComboBox cmbBoxChargerBatReChg;
+        private System.Windows.Forms.Label label1;
+        private MaximStyle.MaximComboBox cmbBoxChargerBatReg;
+        private MaximStyle.MaximToggleButton tglBtnChargerEn;
+        private System.Windows.Forms.DataGridView dgv_Charger;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.TabPage tabPageBuck1;
+        private MaximStyle.MaximButton btnReadInterruptsBuck1;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Label label82;
+        private MaximStyle.MaximGroupBox maximGroupBox14;
+        private MaximStyle.MaximButton btnReadAllBuck1;
+        private MaximStyle.MaximGroupBox maximGroupBox4;
+        private MaximStyle.MaximGroupBox maximGroupBox10;
+        private System.Windows.Forms.DataGridView dgv_Buck1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+        private MaximStyle.MaximToggleButton tglBtnBuck1FETScaling;
+        private MaximStyle.MaximToggleButton tglBtnBuck1LowEMI;
+        private MaximStyle.MaximToggleButton tglBtnBuck1VltRamp;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Panel panel7;
+        private MaximStyle.MaximComboBox cmbBoxBuck1ZeroCrossCur;
+        private MaximStyle.MaximRadioButton radBtnBuck1SoftStart50;
+        private MaximStyle.MaximRadioButton radBtnBuck1SoftStart100;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label30;
+        private MaximStyle.MaximComboBox cmbBoxBuck1DVSVlt4;
+        private System.Windows.Forms.Label label33;
+        private MaximStyle.MaximComboBox cmbBoxBuck1DVSVlt2;
+        private System.Windows.Forms.Label label34;
+        private MaximStyle.MaximComboBox cmbBoxBuck1DVSVlt1;
+        private System.Windows.Forms.Label label35;
+        private MaximStyle.MaximComboBox cmbBoxBuck1DVSMode;
+        private System.Windows.Forms.Label label36;
+        private MaximStyle.MaximComboBox cmbBoxBuck1DVSVlt3;
+        private System.Windows.Forms.Label label83;
+        private MaximStyle.MaximToggleButton tglBtnBuck1ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck1PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck1AdptPeakCurEn;
+        private MaximStyle.MaximButton btnBuck1IPeak;
+        private System.Windows.Forms.TextBox textBoxBuck1IPeak;
+        private System.Windows.Forms.Label label29;
+        private MaximStyle.MaximHTrackBar trackBarBuck1IPeak;
+        private MaximStyle.MaximButton btnBuck1Voltage;
+        private System.Windows.Forms.TextBox textBoxBuck1Voltage;
+        private System.Windows.Forms.Label label20;
+        private MaximStyle.MaximHTrackBar trackBarBuck1Voltage;
+        private System.Windows.Forms.Panel panel5;
+        private MaximStyle.MaximComboBox cmbBoxBuck1MPC;
+        private MaximStyle.MaximRadioButton radBtnBuck1Dis;
+        private MaximStyle.MaximRadioButton radBtnBuck1EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnBuck1En;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.TabPage tabPageBuck2;
+        private MaximStyle.MaximButton btnReadInterruptsBuck2;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Label label21;
+        private MaximStyle.MaximGroupBox maximGroupBox3;
+        private MaximStyle.MaximButton btnReadAllBuck2;
+        private MaximStyle.MaximGroupBox maximGroupBox11;
+        private MaximStyle.MaximGroupBox maximGroupBox15;
+        private System.Windows.Forms.DataGridView dgv_Buck2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private MaximStyle.MaximToggleButton tglBtnBuck2FETScaling;
+        private MaximStyle.MaximToggleButton tglBtnBuck2LowEMI;
+        private MaximStyle.MaximToggleButton tglBtnBuck2VltRamp;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Panel panel4;
+        private MaximStyle.MaximComboBox cmbBoxBuck2ZeroCrossCur;
+        private MaximStyle.MaximRadioButton radBtnBuck2SoftStart50;
+        private MaximStyle.MaximRadioButton radBtnBuck2SoftStart100;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private MaximStyle.MaximComboBox cmbBoxBuck2DVSVlt4;
+        private System.Windows.Forms.Label label25;
+        private MaximStyle.MaximComboBox cmbBoxBuck2DVSVlt2;
+        private System.Windows.Forms.Label label26;
+        private MaximStyle.MaximComboBox cmbBoxBuck2DVSVlt1;
+        private System.Windows.Forms.Label label28;
+        private MaximStyle.MaximComboBox cmbBoxBuck2DVSMode;
+        private System.Windows.Forms.Label label31;
+        private MaximStyle.MaximComboBox cmbBoxBuck2DVSVlt3;
+        private System.Windows.Forms.Label label32;
+        private MaximStyle.MaximToggleButton tglBtnBuck2ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck2PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck2AdptPeakCurEn;
+        private MaximStyle.MaximButton btnBuck2IPeak;
+        private System.Windows.Forms.TextBox textBoxBuck2IPeak;
+        private System.Windows.Forms.Label label84;
+        private MaximStyle.MaximHTrackBar trackBarBuck2IPeak;
+        private MaximStyle.MaximButton btnBuck2Voltage;
+        private System.Windows.Forms.TextBox textBoxBuck2Voltage;
+        private System.Windows.Forms.Label label85;
+        private MaximStyle.MaximHTrackBar trackBarBuck2Voltage;
+        private System.Windows.Forms.Panel panel6;
+        private MaximStyle.MaximComboBox cmbBoxBuck2MPC;
+        private MaximStyle.MaximRadioButton radBtnBuck2Dis;
+        private MaximStyle.MaximRadioButton radBtnBuck2EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnBuck2En;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.TabPage tabPageBuck3;
+        private MaximStyle.MaximButton maximButton13;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Label label37;
+        private MaximStyle.MaximGroupBox maximGroupBox12;
+        private MaximStyle.MaximButton maximButton14;
+        private MaximStyle.MaximGroupBox maximGroupBox13;
+        private MaximStyle.MaximGroupBox maximGroupBox16;
+        private System.Windows.Forms.DataGridView dgv_Buck3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
+        private MaximStyle.MaximToggleButton tglBtnBuck3FETScaling;
+        private MaximStyle.MaximToggleButton tglBtnBuck3LowEMI;
+        private MaximStyle.MaximToggleButton tglBtnBuck3VltRamp;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Panel panel11;
+        private MaximStyle.MaximComboBox cmbBoxBuck3ZeroCrossCur;
+        private MaximStyle.MaximRadioButton radBtnBuck3SoftStart50;
+        private MaximStyle.MaximRadioButton radBtnBuck3SoftStart100;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private MaximStyle.MaximComboBox cmbBoxBuck3DVSVlt4;
+        private System.Windows.Forms.Label label76;
+        private MaximStyle.MaximComboBox cmbBoxBuck3DVSVlt2;
+        private System.Windows.Forms.Label label78;
+        private MaximStyle.MaximComboBox cmbBoxBuck3DVSVlt1;
+        private System.Windows.Forms.Label label79;
+        private MaximStyle.MaximComboBox cmbBoxBuck3DVSMode;
+        private System.Windows.Forms.Label label80;
+        private MaximStyle.MaximComboBox cmbBoxBuck3DVSVlt3;
+        private System.Windows.Forms.Label label87;
+        private MaximStyle.MaximToggleButton tglBtnBuck3ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck3PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBuck3AdptPeakCurEn;
+        private MaximStyle.MaximButton btnBuck3IPeak;
+        private System.Windows.Forms.TextBox textBoxBuck3IPeak;
+        private System.Windows.Forms.Label label88;
+        private MaximStyle.MaximHTrackBar trackBarBuck3IPeak;
+        private MaximStyle.MaximButton btnBuck3Voltage;
+        private System.Windows.Forms.TextBox textBoxBuck3Voltage;
+        private System.Windows.Forms.Label label89;
+        private MaximStyle.MaximHTrackBar trackBarBuck3Voltage;
+        private System.Windows.Forms.Panel panel18;
+        private MaximStyle.MaximComboBox cmbBoxBuck3MPC;
+        private MaximStyle.MaximRadioButton radBtnBuck3Dis;
+        private MaximStyle.MaximRadioButton radBtnBuck3EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnBuck3En;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.TabPage tabPageBB;
+        private MaximStyle.MaximGroupBox maximGroupBox22;
+        private MaximStyle.MaximButton maximButton22;
+        private System.Windows.Forms.Panel panel23;
+        private MaximStyle.MaximToggleButton tglBtnLDO3LoadSwMd;
+        private MaximStyle.MaximButton btnLDO3Voltage;
+        private System.Windows.Forms.TextBox textBoxLDO3Voltage;
+        private System.Windows.Forms.Label label99;
+        private MaximStyle.MaximHTrackBar trackBarLDO3Voltage;
+        private System.Windows.Forms.Panel panel22;
+        private MaximStyle.MaximComboBox cmbBoxLDO3MPC;
+        private MaximStyle.MaximRadioButton radBtnLDO3Dis;
+        private MaximStyle.MaximRadioButton radBtnLDO3EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnLDO3En;
+        private System.Windows.Forms.Label label100;
+        private MaximStyle.MaximGroupBox maximGroupBox18;
+        private System.Windows.Forms.Label label93;
+        private MaximStyle.MaximToggleButton tglBtnLDO2ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO2PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO2LoadSwMd;
+        private MaximStyle.MaximButton btnLDO2Voltage;
+        private System.Windows.Forms.TextBox textBoxLDO2Voltage;
+        private System.Windows.Forms.Label label96;
+        private MaximStyle.MaximHTrackBar trackBarLDO2Voltage;
+        private System.Windows.Forms.Panel panel21;
+        private MaximStyle.MaximComboBox cmbBoxLDO2MPC;
+        private MaximStyle.MaximRadioButton radBtnLDO2Dis;
+        private MaximStyle.MaximRadioButton radBtnLDO2EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnLDO2En;
+        private System.Windows.Forms.Label label97;
+        private MaximStyle.MaximButton maximButton17;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.DataGridView dgv_LDO;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
+        private System.Windows.Forms.Label label91;
+        private MaximStyle.MaximGroupBox maximGroupBox17;
+        private System.Windows.Forms.Label label92;
+        private MaximStyle.MaximToggleButton tglBtnLDO1ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO1PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO1LoadSwMd;
+        private MaximStyle.MaximButton btnLDO1Voltage;
+        private System.Windows.Forms.TextBox textBoxLDO1Voltage;
+        private System.Windows.Forms.Label label94;
+        private MaximStyle.MaximHTrackBar trackBarLDO1Voltage;
+        private System.Windows.Forms.Panel panel20;
+        private MaximStyle.MaximComboBox cmbBoxLDO1MPC;
+        private MaximStyle.MaximRadioButton radBtnLDO1Dis;
+        private MaximStyle.MaximRadioButton radBtnLDO1EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnLDO1En;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.TabPage tabPageLSW;
+        private MaximStyle.MaximButton maximButton1;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Label label46;
+        private MaximStyle.MaximButton maximButton27;
+        private MaximStyle.MaximGroupBox maximGroupBox24;
+        private MaximStyle.MaximGroupBox maximGroupBox25;
+        private System.Windows.Forms.DataGridView dgv_LoadSwitches;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Label label114;
+        private MaximStyle.MaximToggleButton tglBtnLdSwitch2ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLdSwitch2PsvDischarge;
+        private System.Windows.Forms.Panel panel26;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch2VoltProtDis;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch2VoltProtEn;
+        private System.Windows.Forms.Label label112;
+        private MaximStyle.MaximComboBox cmbBoxLdSwitch2MPC;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch2Dis;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch2EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch2En;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Label label118;
+        private MaximStyle.MaximToggleButton tglBtnLdSwitch1ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLdSwitch1PsvDischarge;
+        private System.Windows.Forms.Panel panel28;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch1VoltProtDis;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch1VoltProtEn;
+        private System.Windows.Forms.Label label111;
+        private MaximStyle.MaximComboBox cmbBoxLdSwitch1MPC;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch1Dis;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch1EnByMPC;
+        private MaximStyle.MaximRadioButton radBtnLdSwitch1En;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelRegisters;
+        private System.Windows.Forms.Panel panelRegisterBits;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.DataGridView dgv_Registers;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Address;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Register;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Value;
+        private System.Windows.Forms.Label label59;
+        private MaximStyle.MaximButton btn_ReadAll;
+        private System.Windows.Forms.DataGridView dgv_RegDes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_bit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Des;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label lblBit7;
+        private System.Windows.Forms.Label lblBit5;
+        private System.Windows.Forms.Label lblBit6;
+        private System.Windows.Forms.Label lblHeader7;
+        private System.Windows.Forms.Label lblBit4;
+        private System.Windows.Forms.Label lblHeader6;
+        private System.Windows.Forms.Label lblBit3;
+        private System.Windows.Forms.Label lblHeader0;
+        private System.Windows.Forms.Label lblBit2;
+        private System.Windows.Forms.Label lblHeader5;
+        private System.Windows.Forms.Label lblBit1;
+        private System.Windows.Forms.Label lblHeader1;
+        private System.Windows.Forms.Label lblBit0;
+        private System.Windows.Forms.Label lblHeader4;
+        private System.Windows.Forms.Label lblHeader2;
+        private System.Windows.Forms.Label lblHeader3;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private MaximStyle.MaximButton btnRegMapWrite;
+        private MaximStyle.MaximButton btnRegMapRead;
+        private MaximStyle.MaximStatusStrip maximStatusStrip1;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.DataGridView dgv_BuckBoost;
+        private MaximStyle.MaximGroupBox maximGroupBox20;
+        private MaximStyle.MaximGroupBox maximGroupBox21;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.TabPage tabPageLDO;
+        private MaximStyle.MaximGroupBox maximGroupBox19;
+        private MaximStyle.MaximRadioButton radBtnBBoostEn;
+        private MaximStyle.MaximRadioButton radBtnBBoostDis;
+        private MaximStyle.MaximRadioButton radBtnBBoostEnByMPC;
+        private MaximStyle.MaximComboBox cmbBoxBBoostMPC;
+        private MaximStyle.MaximHTrackBar trackBarBBoostVoltage;
+        private MaximStyle.MaximButton btnBBoostVoltage;
+        private MaximStyle.MaximComboBox cmbBoxBBoostIPeak1;
+        private MaximStyle.MaximComboBox cmbBoxBBoostIPeak2;
+        private MaximStyle.MaximToggleButton tglBtnBBoostAdptPeakCurEn;
+        private MaximStyle.MaximToggleButton tglBtnBBoostPsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBBoostActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnBBoostBuckMd;
+        private MaximStyle.MaximToggleButton tglBtnBBoostDisZeroCross;
+        private MaximStyle.MaximComboBox cmbBoxBBoostDVSMode;
+        private MaximStyle.MaximComboBox cmbBoxBBoostDVSVlt1;
+        private MaximStyle.MaximComboBox cmbBoxBBoostDVSVlt2;
+        private MaximStyle.MaximComboBox cmbBoxBBoostDVSVlt3;
+        private MaximStyle.MaximComboBox cmbBoxBBoostDVSVlt4;
+        private MaximStyle.MaximComboBox cmbBoxBBoostSwitchFreq;
+        private MaximStyle.MaximToggleButton tglBtnBBoostVltRamp;
+        private MaximStyle.MaximToggleButton tglBtnBBoostLowEMI;
+        private MaximStyle.MaximToggleButton tglBtnBBoostFETScaling;
+        private MaximStyle.MaximToggleButton tglBtnLDO3PsvDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO3ActDischarge;
+        private MaximStyle.MaximToggleButton tglBtnLDO3LoadSwMPC;
+        private System.Windows.Forms.TextBox textBoxBBoostVoltage;
+        private MaximStyle.MaximRadioButton radBtnBBoostFastMdEn;
+        private MaximStyle.MaximRadioButton radBtnBBoostFastMdEnByMPC;
+        private MaximStyle.MaximRadioButton radBtnBBoostFastMdDis;
+        private System.Windows.Forms.BindingSource registerInfoBindingSource;
     }
 }
