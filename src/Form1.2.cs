@@ -57,6 +57,12 @@ namespace MAX20345EVKit {
             RegInfo.Add(lblMPC1, new RegisterInfo(0x49, 7, 1));
             RegInfo.Add(lblMPC2, new RegisterInfo(0x4A, 7, 1));
             RegInfo.Add(lblMPC3, new RegisterInfo(0x4B, 7, 1));
+            // The MPC configuration boxes start on MPC0Cfg; MPC Select points them at 0x48 + n.
+            RegInfo.Add(maximCheckBoxMPCPup, new RegisterInfo(0x48, 0, 1));
+            RegInfo.Add(maximCheckBoxMPCRes, new RegisterInfo(0x48, 1, 1));
+            RegInfo.Add(maximCheckBoxMPCHiZB, new RegisterInfo(0x48, 2, 1));
+            RegInfo.Add(maximCheckBoxMPCOD, new RegisterInfo(0x48, 3, 1));
+            RegInfo.Add(maximCheckBoxMPCOut, new RegisterInfo(0x48, 4, 1));
             // A width-1 field's top bit is its only bit. PFN1 is bit 0 and PFN2 is bit 1 of 0x4C.
             RegInfo.Add(lblPFN1, new RegisterInfo(0x4C, 0, 1));
             RegInfo.Add(lblPFN2, new RegisterInfo(0x4C, 1, 1));

@@ -467,6 +467,27 @@ namespace MAX20345EVKit
         private USB2PMB.PMB_STATUS portAStatus = USB2PMB.PMB_STATUS.Status_not_open;
         public USB2PMB PortB = new USB2PMB();
         private USB2PMB.PMB_STATUS portBStatus = USB2PMB.PMB_STATUS.Status_not_open;
+        private bool UsePico = Properties.Settings.Default.UsePico;
+        private I2C _i2C;
+        private bool _i2cBridgeConnected;
+        private bool _i2cBridgeConnectedPrevious;
+        private bool _maxConnected;
+        private bool _maxConnectedPrevious;
+        private bool _internalUpdate;
+        private bool _textBoxTextChanged;
+        private bool userDisconnected;
+        private bool formMoving;
+        private RegisterInfo[] RegMap;
+        private int RegisterValue;
+        private Font RegularFont;
+        private Font BoldFont;
+        private float dpiScaleFactor;
+        private Size form1DefaultSize;
+        private SplashScreen _splashScreen;
+        private static readonly Version AssemblyVersion = typeof(Form1).Assembly.GetName().Version;
+        private int AssemblyMajorVersion = AssemblyVersion.Major;
+        private int AssemblyMinorVersion = AssemblyVersion.Minor;
+        private int AssemblyRevisionVersion = AssemblyVersion.Revision;
         /// <summary>
         /// All seven GPIO lines start as true. SetupGPIO then overrides only PFN1 and PFN2.
         /// </summary>
@@ -632,6 +653,17 @@ namespace MAX20345EVKit
             // The splash is shown at load only when the saved setting has not disabled it.
             if (!Properties.Settings.Default.DisableSplash)
                 _splashScreen.ShowDialog();
+        }
+
+        private void Form1_ResizeBegin(object sender, EventArgs e)
+        {
+            // No bus traffic while the window is dragged.
+            formMoving = true;
+        }
+
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+            formMoving = false;
         }
 
         private void trackBarBBoostVoltage_ValueChanged(object sender, EventArgs e)

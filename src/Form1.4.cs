@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MaximStyle;
-using I2C;
+using static MAX20345EVKit.I2C;
 
 namespace MAX20345EVKit
 {
@@ -158,6 +160,41 @@ namespace MAX20345EVKit
             }
         }
 
+        private void textBoxTrackBar_TextChanged(object sender, EventArgs e)
+        {
+            // Marks an edit, so the text box's Leave handler parses it.
+            _textBoxTextChanged = true;
+        }
+
+        /// <summary>
+        /// Moves the slider to the step nearest the number in the text box ("1.0V", "1.0" and
+        /// "150mA" all give their number), kept within min and max. The slider's ValueChanged
+        /// handler then rewrites the text, which puts the slider's value back when the text holds
+        /// no number.
+        /// </summary>
+        private void ParseAndSet(object sender, MaximHTrackBar trackbarToSet, double minTextBoxVal, double maxTextBoxVal)
+        {
+            int value = trackbarToSet.Value;
+            Match number = Regex.Match((sender as TextBox).Text, @"[-+]?\d*[.,]?\d+");
+            double typedValue;
+            if (number.Success && double.TryParse(number.Value.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out typedValue))
+            {
+                typedValue = Math.Max(minTextBoxVal, Math.Min(maxTextBoxVal, typedValue));
+                double step = (maxTextBoxVal - minTextBoxVal) / trackbarToSet.Maximum;
+                value = (int)Math.Round((typedValue - minTextBoxVal) / step);
+            }
+            if (value != trackbarToSet.Value)
+                trackbarToSet.Value = value;
+            else
+                typeof(TrackBar).GetMethod("OnValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trackbarToSet, new object[] { EventArgs.Empty });
+        }
+
+        private void trackBar_MouseDown(object sender, MouseEventArgs e)
+        {
+            // A text box being edited leaves, and parses, before the slider moves.
+            (sender as MaximHTrackBar).Focus();
+        }
+
         private void maximRadioBtn_CheckedChanged(object sender, EventArgs e)
         {
             // Set while code fills controls from the chip. Without it, every read-back would fire
@@ -233,6 +270,28 @@ namespace MAX20345EVKit
             // must decode the same way.
             byte selectedValue = Convert.ToByte(Math.Pow(2, comboBox.SelectedIndex));
             RegisterSet(sender, selectedValue); // has a byte mask which is set with masked read/write
+        }
+
+        /// <summary>
+        /// Buck-Boost fast mode spans BBstFast (0x34 bit 6) and BBstMPC1FCT (0x35 bit 7):
+        /// Disabled 0 / 0, Enabled 1 / 0, Enabled by MPC 0 / 1.
+        /// </summary>
+        private void radBtnBBoostFastMd_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_internalUpdate)
+            {
+                return;
+            }
+            MaximRadioButton radioButton = (MaximRadioButton)sender;
+
+            if (radioButton.Checked)
+            {
+                bool ack;
+                byte regValue = _i2C.i2c_Read(0x50, 0x34, out ack);
+                _i2C.i2c_Write(0x50, 0x34, (byte)((regValue & ~0x40) | (radioButton == radBtnBBoostFastMdEn ? 0x40 : 0)));
+                regValue = _i2C.i2c_Read(0x50, 0x35, out ack);
+                _i2C.i2c_Write(0x50, 0x35, (byte)((regValue & ~0x80) | (radioButton == radBtnBBoostFastMdEnByMPC ? 0x80 : 0)));
+            }
         }
 
         private void maximBtnReadAll_Click(object sender, EventArgs e)
@@ -388,6 +447,9 @@ namespace MAX20345EVKit
 
         private void dgv_Registers_CurrentCellChanged(object sender, EventArgs e)
         {
+            // Mono raises this with no current cell while the grid is bound at start-up.
+            if (dgv_Registers.CurrentRow == null)
+                return;
             UpdateRegisterDescription();
             // CurrentRow can point past the RegMap entries (for example, a new-row line), so the
             // index is range-checked before lookup.
@@ -535,6 +597,26 @@ namespace MAX20345EVKit
             }
         }
 
+
+        /// <summary>
+        /// Unlocks every output: mask 0x00 to 0x52, then the unlock key to 0x53.
+        /// </summary>
+        private void UnlockAll()
+        {
+            _i2C.i2c_Write(0x50, 0x52, 0x00);
+            _i2C.i2c_Write(0x50, 0x53, 0x55);
+        }
+
+        /// <summary>
+        /// Clears LDO3_MPC0CNF (0x43 bit 6), so that with LDO3_MPC0CNT set MPC0 switches LDO3
+        /// between LDO and load-switch mode.
+        /// </summary>
+        private void ConfigureLDOMPCMode()
+        {
+            bool ack;
+            byte regValue = _i2C.i2c_Read(0x50, 0x43, out ack);
+            _i2C.i2c_Write(0x50, 0x43, (byte)(regValue & ~0x40));
+        }
 
 
 
@@ -842,6 +924,34 @@ namespace MAX20345EVKit
             _internalUpdate = false;
         }
 
+        private void cmbBoxMPCSelect_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_internalUpdate)
+            {
+                return;
+            }
+            // MPCn's configuration register is 0x48 + n.
+            foreach (MaximCheckBox checkBox in maximGroupBox9.Controls.OfType<MaximCheckBox>())
+            {
+                RegInfo[checkBox].Byte = 0x48 + cmbBoxMPCSelect.SelectedIndex;
+            }
+            ReadMPCCfg();
+        }
+
+        private void ReadMPCCfg()
+        {
+            byte regValue = _i2C.i2c_Read(0x50, (byte)(0x48 + cmbBoxMPCSelect.SelectedIndex), out _maxConnected);
+            _internalUpdate = true;
+            if (_maxConnected)
+            {
+                foreach (MaximCheckBox checkBox in maximGroupBox9.Controls.OfType<MaximCheckBox>())
+                {
+                    checkBox.Checked = ParseReadBool(checkBox, GetBitField(checkBox, regValue));
+                }
+            }
+            _internalUpdate = false;
+        }
+
         private void PollAllVisibleStatuses() //Master Status Poller Function
         {
             // No polling while the window is being dragged.
@@ -1145,6 +1255,35 @@ namespace MAX20345EVKit
             {
                 maximStatusStrip1.SectionStatus.Text = "Not Connected";
             }
+        }
+    
+        private void dgv_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            // Commits a Mask check box at once, so the click raises CellValueChanged.
+            DataGridView grid = sender as DataGridView;
+            if (grid.IsCurrentCellDirty)
+            {
+                grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        private void dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_internalUpdate || e.RowIndex < 0 || e.ColumnIndex != 1)
+            {
+                return;
+            }
+            DataGridViewCell mask = (sender as DataGridView)[e.ColumnIndex, e.RowIndex];
+            if (RegInfo.ContainsKey(mask))
+            {
+                // Checked means masked, which is bit 0.
+                RegisterSet(mask, Convert.ToByte(!Convert.ToBoolean(mask.Value)));
+            }
+        }
+
+        private void dgv_SelectionChanged(object sender, EventArgs e)
+        {
+            (sender as DataGridView).ClearSelection();
         }
     }
 }
