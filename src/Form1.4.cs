@@ -940,7 +940,7 @@ namespace MAX20345EVKit
 
         private void ReadMPCCfg()
         {
-            byte regValue = _i2C.i2c_Read(0x50, (byte)(0x48 + cmbBoxMPCSelect.SelectedIndex), out _maxConnected);
+            byte regValue = _i2C.i2c_Read(0x50, (byte)RegInfo[maximCheckBoxMPCPup].Byte, out _maxConnected);
             _internalUpdate = true;
             if (_maxConnected)
             {
