@@ -83,7 +83,7 @@ namespace MAX20345EVKit {
 
             // MON PIN SETUP PANEL
             RegInfo.Add(cmbBoxMONPinSrc, new RegisterInfo(0x15, 3, 4));
-            // The four divider choices share bits 7..6 of 0x15. They sit above the 1-bit off-mode
+            // The four divider choices share bits 6..5 of 0x15. They sit above the 1-bit off-mode
             // field (bit 4) and the source field (bits 3..0).
             RegInfo.Add(radBtnMONResPart1_1, new RegisterInfo(0x15, 6, 2));
             RegInfo.Add(radBtnMONResPart2_1, new RegisterInfo(0x15, 6, 2));

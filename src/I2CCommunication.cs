@@ -426,22 +426,16 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
 
             /* Pull data */
-            portA.I2C_ReadByte();
-
             // Every byte but the last is ACKed so the device keeps sending; the last is NACKed so
             // it lets go of the bus before the stop.
-            for (int i = 1; i < numBytes; i++)
+            for (int i = 0; i < numBytes; i++)
             {
                 portA.I2C_ReadByte();
                 if ((i) == (numBytes - 1))
                     portA.I2C_Send_NACK();
                 else
                     portA.I2C_Send_ACK();
-                portA.I2C_Check_ACK();
             }
-            // With one byte the loop does not run, so the NACK for the only byte is sent here.
-            if (numBytes == 1)
-                portA.I2C_Send_NACK();
 
             /* STOP: Pin SCL and SDA high. */
             portA.I2C_Stop();
@@ -523,19 +517,14 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
 
             /* Pull data */
-            portA.I2C_ReadByte();
-
-            for (int i = 1; i < numBytes; i++)
+            for (int i = 0; i < numBytes; i++)
             {
                 portA.I2C_ReadByte();
                 if ((i) == (numBytes - 1))
                     portA.I2C_Send_NACK();
                 else
                     portA.I2C_Send_ACK();
-                portA.I2C_Check_ACK();
             }
-            if (numBytes == 1)
-                portA.I2C_Send_NACK();
 
             /* STOP: Pin SCL and SDA high. */
             portA.I2C_Stop();

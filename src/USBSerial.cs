@@ -188,16 +188,19 @@ namespace MAX20345EVKit
 
             string queryStr = "Select * From Win32_SerialPort";
 
-            ManagementObjectSearcher s = new ManagementObjectSearcher(queryStr);
-            foreach (ManagementObject queryObj in s.Get())
+            using (ManagementObjectSearcher s = new ManagementObjectSearcher(queryStr))
+            using (ManagementObjectCollection results = s.Get())
             {
-                // A Win32_SerialPort entry with no DeviceID or PNPDeviceID throws a
-                // NullReferenceException here.
-                string deviceID = queryObj["DeviceID"].ToString();
-                string pnpDeviceID = queryObj["PNPDeviceID"].ToString();
-                if (re.Match(pnpDeviceID).Success)
+                foreach (ManagementObject queryObj in results)
                 {
-                    comPortList.Add(deviceID);
+                    // A Win32_SerialPort entry with no DeviceID or PNPDeviceID throws a
+                    // NullReferenceException here.
+                    string deviceID = queryObj["DeviceID"].ToString();
+                    string pnpDeviceID = queryObj["PNPDeviceID"].ToString();
+                    if (re.Match(pnpDeviceID).Success)
+                    {
+                        comPortList.Add(deviceID);
+                    }
                 }
             }
 
@@ -205,8 +208,8 @@ namespace MAX20345EVKit
         }
 
         /// <summary>
-        /// An I/O error or closed port disconnects, so later commands are skipped until Connect is
-        /// called again.
+        /// An I/O error, write timeout or closed port disconnects, so later commands are skipped
+        /// until Connect is called again.
         /// </summary>
         private void WriteLine(string text)
         {
@@ -219,6 +222,10 @@ namespace MAX20345EVKit
                 this.Disconnect();
             }
             catch (InvalidOperationException)
+            {
+                this.Disconnect();
+            }
+            catch (TimeoutException)
             {
                 this.Disconnect();
             }

@@ -281,6 +281,11 @@ namespace MAX20345EVKit.Tests
             Write(0x08, 0x00);
             Click(Find<MaximButton>("btnReadInterruptsBuck1"));
             Assert.False(grid[0, 0].Style.Font.Bold);
+
+            SelectTab("tabPageLSW");
+            Write(0x07, 0x02);
+            Click(Find<MaximButton>("maximButton1"));
+            Assert.True(Find<DataGridView>("dgv_LoadSwitches")[0, 1].Style.Font.Bold);
         }
     }
 

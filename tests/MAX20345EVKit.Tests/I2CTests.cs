@@ -35,9 +35,12 @@ namespace MAX20345EVKit.Tests
         {
             i2c.i2c_Write(0x60, 0x10, 0x11);
             i2c.i2c_Write(0x60, 0x11, 0x22);
-            bool ack;
-            Assert.Equal(new byte[] { 0x11, 0x22 }, i2c.i2c_Read(0x60, 0x10, 2, out ack));
+            i2c.i2c_Write(0x60, 0x12, 0x33);
+            bool ack, munichOk;
+            Assert.Equal(new byte[] { 0x11, 0x22, 0x33 }, i2c.i2c_Read(0x60, 0x10, 3, out ack));
             Assert.True(ack);
+            Assert.Equal(new byte[] { 0x11, 0x22, 0x33 }, i2c.i2c_Read(0x60, 0x10, 3, out ack, out munichOk));
+            Assert.True(ack && munichOk);
 
             i2c.i2c_Write(0x60, 0x11);
             Assert.Equal(0x22, i2c.i2c_Read(0x60, out ack));
