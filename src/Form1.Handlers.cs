@@ -429,14 +429,13 @@ namespace MAX20345EVKit
             // tied to the selection after the full sweep.
             int regAddr = RegMap[index].RegAddr;
             byte regVal;
-            regVal = _i2C.i2c_Read(0x50, (byte)(regAddr), out _maxConnected);
+            regVal = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
             // Refreshes every row's value column with a separate read per register.
             for (int i = 0; i < RegMap.Length; i++)
             {
-                int j = i;
-                int curRegAddr = RegMap[j].RegAddr;
+                int curRegAddr = RegMap[i].RegAddr;
                 byte regValue = _i2C.i2c_Read(0x50, (byte)curRegAddr, out _maxConnected);
-                dgv_Registers[2, j].Value = "0x" + regValue.ToString("X2");
+                dgv_Registers[2, i].Value = "0x" + regValue.ToString("X2");
             }
             if (Descriptions(regAddr) != null)
             {
@@ -457,7 +456,7 @@ namespace MAX20345EVKit
             if (index < RegMap.Length)
             {
                 int regAddr = RegMap[index].RegAddr;
-                byte regVal = _i2C.i2c_Read(0x50, (byte)(regAddr), out _maxConnected);
+                byte regVal = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
                 dgv_Registers[2, index].Value = "0x" + regVal.ToString("X2");
                 if (Descriptions(regAddr) != null)
                 {
@@ -487,7 +486,7 @@ namespace MAX20345EVKit
                 dgv_Registers[2, index].Value = "0x" + RegisterValue.ToString("X2");
             }
 
-            UpdateRegisterBits(Descriptions(regAddr), (int)RegisterValue);
+            UpdateRegisterBits(Descriptions(regAddr), RegisterValue);
         }
 
         /// <summary>
@@ -542,7 +541,7 @@ namespace MAX20345EVKit
             {
                 dgv_Registers[2, index].Value = "0x" + RegisterValue.ToString("X2");
             }
-            UpdateRegisterBits(Descriptions(regAddr), (int)RegisterValue);
+            UpdateRegisterBits(Descriptions(regAddr), RegisterValue);
         }
 
 
@@ -793,7 +792,7 @@ namespace MAX20345EVKit
                                 _internalUpdate = true;
                                 if (_maxConnected)
                                 {
-                                    (r as RadioButton).Checked = ParseReadBool(r, sliceValue);
+                                    r.Checked = ParseReadBool(r, sliceValue);
                                 }
                                 _internalUpdate = false;
                             }
@@ -820,7 +819,7 @@ namespace MAX20345EVKit
                                 _internalUpdate = true;
                                 if (_maxConnected)
                                 {
-                                    (c as MaximComboBox).SelectedIndex = ParseReadInt(c, sliceValue);
+                                    c.SelectedIndex = ParseReadInt(c, sliceValue);
                                 }
                                 _internalUpdate = false;
                             }
@@ -832,10 +831,10 @@ namespace MAX20345EVKit
                     {
                         for (int i = 0; i < g.RowCount; i++)
                         {
-                            // Grid column 2 holds the state text, and column 1 holds the enable
+                            // Grid column 2 holds the state text, and column 1 holds the Mask
                             // check.
                             DataGridViewCell state = g[2, i];
-                            DataGridViewCell enOrDIS;
+                            DataGridViewCell mask;
 
                             if (RegInfo.ContainsKey(state))
                             {
@@ -860,10 +859,10 @@ namespace MAX20345EVKit
                                 _internalUpdate = false;
                             }
 
-                            enOrDIS = g[1, i];
-                            if (RegInfo.ContainsKey(enOrDIS))
+                            mask = g[1, i];
+                            if (RegInfo.ContainsKey(mask))
                             {
-                                int reg = RegInfo[enOrDIS].Byte;
+                                int reg = RegInfo[mask].Byte;
                                 if (regDict.ContainsKey(reg))
                                 {
                                     registerReadValue = regDict[reg];
@@ -875,13 +874,13 @@ namespace MAX20345EVKit
                                 }
 
                                 //find field
-                                sliceValue = GetBitField(enOrDIS, registerReadValue);
+                                sliceValue = GetBitField(mask, registerReadValue);
                                 _internalUpdate = true;
                                 if (_maxConnected)
                                 {
-                                    // The enable cell is shown inverted: it is checked when the
+                                    // The Mask cell is shown inverted: it is checked when the
                                     // decoded bit is 0.
-                                    enOrDIS.Value = !ParseReadBool(enOrDIS, sliceValue);
+                                    mask.Value = !ParseReadBool(mask, sliceValue);
                                 }
                                 _internalUpdate = false;
                             }
@@ -965,7 +964,7 @@ namespace MAX20345EVKit
             Dictionary<int, byte> regDict = new Dictionary<int, byte>();
 
             // Only the selected tab is polled. Other tabs refresh when they are selected.
-            foreach (Control tp in (maximTabControl as MaximTabControl).SelectedTab.Controls)
+            foreach (Control tp in maximTabControl.SelectedTab.Controls)
             {
                 var dgvs = tp.Controls.OfType<DataGridView>();
                 foreach (DataGridView g in dgvs)
@@ -993,7 +992,7 @@ namespace MAX20345EVKit
                             _internalUpdate = true;
                             if (_maxConnected)
                             {
-                                state.Value = (ParseReadString(state, sliceValue));
+                                state.Value = ParseReadString(state, sliceValue);
                             }
                             _internalUpdate = false;
                         }
@@ -1023,7 +1022,7 @@ namespace MAX20345EVKit
                         _internalUpdate = true;
                         if (_maxConnected)
                         {
-                            (stat as Label).Text = ParseReadString(stat, sliceValue);
+                            stat.Text = ParseReadString(stat, sliceValue);
                         }
                         _internalUpdate = false;
                     }
@@ -1062,12 +1061,12 @@ namespace MAX20345EVKit
                 dgv_RegDes.Rows.Clear();
                 if (Descriptions(regAddr) != null)
                 {
-                    List<RegisterFieldDescriptions.RegisterFieldDescription> test = Descriptions(regAddr).list;
+                    List<RegisterFieldDescriptions.RegisterFieldDescription> fields = Descriptions(regAddr).list;
                     // Descriptions are added from last to first, so the grid lists them in reverse
                     // of the stored order.
-                    for (int i = test.Count - 1; i >= 0; i--)
+                    for (int i = fields.Count - 1; i >= 0; i--)
                     {
-                        dgv_RegDes.Rows.Add(test[i].field, test[i].name, test[i].description);
+                        dgv_RegDes.Rows.Add(fields[i].field, fields[i].name, fields[i].description);
                     }
                 }
                 dgv_RegDes.Refresh();
@@ -1205,9 +1204,9 @@ namespace MAX20345EVKit
             byte registerReadValue;
             byte prevRegAddr = 0;
             byte sliceValue = 0;
-            foreach (object tp in maximTabControl.SelectedTab.Controls)
+            foreach (Control tp in maximTabControl.SelectedTab.Controls)
             {
-                var dgvs = (tp as Control).Controls.OfType<DataGridView>();
+                var dgvs = tp.Controls.OfType<DataGridView>();
                 foreach (DataGridView g in dgvs)
                 {
                     byte regValue = 0;

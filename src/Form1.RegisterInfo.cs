@@ -29,14 +29,13 @@ namespace MAX20345EVKit {
         /// addresses shadow later entries.
         /// </summary>
         public RegisterFieldDescriptions Descriptions(int address) {
-            RegisterFieldDescriptions descriptions = null;
             foreach (RegisterInfo reg in RegMap) {
                 if (reg.RegAddr == address)
                     return reg.RegDescriptions;
             }
             // Reached only when no register matches. The caller then gets null and must check for
             // it.
-            return descriptions;
+            return null;
         }
 
         /// <summary>

@@ -186,7 +186,7 @@ namespace MAX20345EVKit
         {
             if (obj is DataGridViewTextBoxCell)
             {
-                if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[0].Cells[2])
+                if (obj == dgv_General.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "CHGIN input current limit active.";
@@ -194,7 +194,7 @@ namespace MAX20345EVKit
                         return "CHGIN input current below limit.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[1].Cells[2])
+                else if (obj == dgv_General.Rows[1].Cells[2])
                 {
                     if (readVal != 0)
                         return "CHGIN overvoltage detected.";
@@ -202,7 +202,7 @@ namespace MAX20345EVKit
                         return "CHGIN overvoltage not detected.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[2].Cells[2])
+                else if (obj == dgv_General.Rows[2].Cells[2])
                 {
                     if (readVal != 0)
                         return "CHGIN Input present and valid.";
@@ -210,7 +210,7 @@ namespace MAX20345EVKit
                         return "CHGIN Input not present or outside of valid range.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[3].Cells[2])
+                else if (obj == dgv_General.Rows[3].Cells[2])
                 {
                     if (readVal != 0)
                         return "Device in thermal shutdown.";
@@ -218,7 +218,7 @@ namespace MAX20345EVKit
                         return "Device operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[4].Cells[2])
+                else if (obj == dgv_General.Rows[4].Cells[2])
                 {
                     if (readVal != 0)
                         return "Charge current actively being reduced to regulate SYS collapse.";
@@ -226,7 +226,7 @@ namespace MAX20345EVKit
                         return "Charge current is not being actively reduced to regulate SYS.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[5].Cells[2])
+                else if (obj == dgv_General.Rows[5].Cells[2])
                 {
                     if (readVal != 0)
                         return "Input current limit being reduced to regulate CHGIN collapse.";
@@ -234,7 +234,7 @@ namespace MAX20345EVKit
                         return "Input current limit normal.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[6].Cells[2])
+                else if (obj == dgv_General.Rows[6].Cells[2])
                 {
                     // Values outside 0 through 7 leave the switch and are shown as a number.
                     switch (readVal)
@@ -258,7 +258,7 @@ namespace MAX20345EVKit
                     }
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_General.Rows[7].Cells[2])
+                else if (obj == dgv_General.Rows[7].Cells[2])
                 {
                     if (readVal != 0)
                         return "MON MUX performing one-shot THM measurement.";
@@ -266,7 +266,7 @@ namespace MAX20345EVKit
                         return "MON MUX under manual control.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[0].Cells[2])
+                else if (obj == dgv_Charger.Rows[0].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -288,7 +288,7 @@ namespace MAX20345EVKit
                             return "Charger fault condition.";
                     }
                 }
-                else if ((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[1].Cells[2])
+                else if (obj == dgv_Charger.Rows[1].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -310,21 +310,21 @@ namespace MAX20345EVKit
                             return "Detection disabled because CHGIN is not present.";
                     }
                 }
-                else if ((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[2].Cells[2])
+                else if (obj == dgv_Charger.Rows[2].Cells[2])
                 {
                     if (readVal != 0)
                         return "Charger is in thermal shutdown as set by ThmEn[2:0].";
                     else
                         return "Charger in normal operating mode, or disabled.";
                 }
-                else if ((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[3].Cells[2])
+                else if (obj == dgv_Charger.Rows[3].Cells[2])
                 {
                     if (readVal != 0)
                         return "Charger is in thermal regulation mode and charging current is being actively reduced.";
                     else
                         return "Charger in normal operating mode, or disabled.";
                 }
-                else if ((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[4].Cells[2])
+                else if (obj == dgv_Charger.Rows[4].Cells[2])
                 {
                     if (readVal != 0)
                         return "Charger is in step-charging mode (fast-charge current reduction).";
@@ -332,7 +332,7 @@ namespace MAX20345EVKit
                         return "Charger is not in step-charging mode.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_Buck1.Rows[0].Cells[2])
+                else if (obj == dgv_Buck1.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "Buck1 in thermal shutdown.";
@@ -340,7 +340,7 @@ namespace MAX20345EVKit
                         return "Buck1 operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_Buck2.Rows[0].Cells[2])
+                else if (obj == dgv_Buck2.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "Buck2 in thermal shutdown.";
@@ -348,7 +348,7 @@ namespace MAX20345EVKit
                         return "Buck2 operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_Buck3.Rows[0].Cells[2])
+                else if (obj == dgv_Buck3.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "Buck3 in thermal shutdown.";
@@ -356,7 +356,7 @@ namespace MAX20345EVKit
                         return "Buck3 operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_BuckBoost.Rows[0].Cells[2])
+                else if (obj == dgv_BuckBoost.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "Buck-Boost under fault condition.";
@@ -364,7 +364,7 @@ namespace MAX20345EVKit
                         return "Buck-Boost operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_BuckBoost.Rows[1].Cells[2])
+                else if (obj == dgv_BuckBoost.Rows[1].Cells[2])
                 {
                     if (readVal != 0)
                         return "Buck-Boost UVLO active.";
@@ -372,7 +372,7 @@ namespace MAX20345EVKit
                         return "Buck-Boost operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[0].Cells[2])
+                else if (obj == dgv_LDO.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "LDO1, LDO2, LDO3, LSW1, or LSW2 is in thermal shutdown.";
@@ -380,7 +380,7 @@ namespace MAX20345EVKit
                         return "LDO1, LDO2, LDO3, LSW1, and LSW2 are operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[1].Cells[2])
+                else if (obj == dgv_LDO.Rows[1].Cells[2])
                 {
                     if (readVal != 0)
                         return "LDO2 UVLO active.";
@@ -388,7 +388,7 @@ namespace MAX20345EVKit
                         return "LDO2 operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[2].Cells[2])
+                else if (obj == dgv_LDO.Rows[2].Cells[2])
                 {
                     if (readVal != 0)
                         return "LDO3 UVLO active.";
@@ -396,7 +396,7 @@ namespace MAX20345EVKit
                         return "LDO3 operating normally.";
                 }
 
-                else if ((DataGridViewTextBoxCell)obj == dgv_LoadSwitches.Rows[0].Cells[2])
+                else if (obj == dgv_LoadSwitches.Rows[0].Cells[2])
                 {
                     if (readVal != 0)
                         return "LDO1, LDO2, LDO3, LSW1, or LSW2 is in thermal shutdown.";
@@ -407,19 +407,19 @@ namespace MAX20345EVKit
             else if (obj is Label)
             {
                 // The value is shown as two uppercase hex digits, so 10 becomes "0x0A".
-                if ((Label)obj == lblChipID || (Label)obj == lblChipRev)
+                if (obj == lblChipID || obj == lblChipRev)
                 {
                     return "0x" + readVal.ToString("X2");
                 }
 
-                else if ((Label)obj == lblPwrRstCfg)
+                else if (obj == lblPwrRstCfg)
                 {
                     // The value is shown in binary, padded to at least four digits, so 5 becomes
                     // "0101". SetupGPIO parses this text back with base 2.
                     return Convert.ToString(readVal, 2).PadLeft(4, '0');
                 }
 
-                else if ((Label)obj == lblBootDly)
+                else if (obj == lblBootDly)
                 {
                     // Only codes 0 through 3 have a delay text. Any other code is shown as a
                     // number.
@@ -437,7 +437,7 @@ namespace MAX20345EVKit
                             break;
                     }
                 }
-                else if ((Label)obj == lblMPC0 || (Label)obj == lblMPC1 || (Label)obj == lblMPC2 || (Label)obj == lblMPC3)
+                else if (obj == lblMPC0 || obj == lblMPC1 || obj == lblMPC2 || obj == lblMPC3)
                 {
                     // Only a value of exactly 1 reads "High". Any other value, including 2, reads
                     // "Low".
@@ -446,7 +446,7 @@ namespace MAX20345EVKit
                     else
                         return "High";
                 }
-                else if ((Label)obj == lblPFN1 || (Label)obj == lblPFN2)
+                else if (obj == lblPFN1 || obj == lblPFN2)
                 {
                     // Only a value of exactly 1 reads "Active".
                     if (readVal != 0x01)
