@@ -240,8 +240,8 @@ namespace MAX20345EVKit
             // the return buffer at least once, else it lags forever...
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
             // Count of bytes read back; kept but not used.
-            uint printThis = 0;
-            portA.PMB_Read(bytReadBack, ref printThis);
+            uint dwNumBytesRead = 0;
+            portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
         }
 
         /// <summary>
@@ -287,8 +287,8 @@ namespace MAX20345EVKit
 
             // Example: slave 0x50, reg 0x10, data 0x01 gives bufferSum 0x61 = 97 and sumOfSums
             // 240+32+1 = 273, so checksum1 = 97 and checksum2 = 273 % 255 = 18.
-            int bufferSum = (int)slaveAddr + (int)regAddr + (int)data;
-            int sumOfSums = (3 * (int)slaveAddr) + (2 * (int)regAddr) + (int)data;
+            int bufferSum = slaveAddr + regAddr + data;
+            int sumOfSums = (3 * slaveAddr) + (2 * regAddr) + data;
             // Modulo 255, not 256, so each checksum is between 0 and 254 and always fits in a
             // byte.
             int checksum1 = bufferSum % 255;
@@ -345,7 +345,7 @@ namespace MAX20345EVKit
         {
             // slaveAddr is the 8-bit write address; setting bit 0 gives the read address for the
             // repeated start.
-            byte regAddrRead = (byte)(slaveAddr | 0x01);
+            byte slaveAddrRead = (byte)(slaveAddr | 0x01);
 
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
@@ -356,7 +356,7 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
-            portA.I2C_SendByte(regAddrRead);
+            portA.I2C_SendByte(slaveAddrRead);
             portA.I2C_Check_ACK();
 
             /* Pull data */
@@ -379,10 +379,10 @@ namespace MAX20345EVKit
             //Make the buffer to store the read bytes in.
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
 
-            uint dwNumBytesReadRead = 0;
+            uint dwNumBytesRead = 0;
 
             //Read incoming bytes.
-            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesReadRead);
+            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
             //Put the read bytes in the return array.
             byte[] retArr = new byte[numBytes];
 
@@ -411,7 +411,7 @@ namespace MAX20345EVKit
         {
 
             // Write address with bit 0 set gives the read address, e.g. 0xD0 becomes 0xD1.
-            byte regAddrRead = (byte)(slaveAddr | 0x01);
+            byte slaveAddrRead = (byte)(slaveAddr | 0x01);
 
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
@@ -422,7 +422,7 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
-            portA.I2C_SendByte(regAddrRead);
+            portA.I2C_SendByte(slaveAddrRead);
             portA.I2C_Check_ACK();
 
             /* Pull data */
@@ -446,10 +446,10 @@ namespace MAX20345EVKit
             //Make the buffer to store the read bytes in.
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
 
-            uint dwNumBytesReadRead = 0;
+            uint dwNumBytesRead = 0;
 
             //Read incoming bytes.
-            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesReadRead);
+            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
             //Put the read bytes in the return array.
             byte[] retArr = new byte[numBytes];
 
@@ -502,7 +502,7 @@ namespace MAX20345EVKit
         public byte[] i2c_Read(byte slaveAddr, byte regAddr, int numBytes, out bool ack, out bool munichOk)
         {
 
-            byte regAddrRead = (byte)(slaveAddr | 0x01);
+            byte slaveAddrRead = (byte)(slaveAddr | 0x01);
 
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
@@ -513,7 +513,7 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
-            portA.I2C_SendByte(regAddrRead);
+            portA.I2C_SendByte(slaveAddrRead);
             portA.I2C_Check_ACK();
 
             /* Pull data */
@@ -535,10 +535,10 @@ namespace MAX20345EVKit
             //Make the buffer to store the read bytes in.
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
 
-            uint dwNumBytesReadRead = 0;
+            uint dwNumBytesRead = 0;
 
             //Read incoming bytes.
-            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesReadRead);
+            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
             //Put the read bytes in the return array.
             byte[] retArr = new byte[numBytes];
 
@@ -579,9 +579,9 @@ namespace MAX20345EVKit
             // Don't necessarily have to do anything with it, but need to clear
             // the return buffer at least once, else it lags forever...
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
-            uint printThis = 0;
+            uint dwNumBytesRead = 0;
             // Reads the reply only to empty the adapter's return buffer.
-            portA.PMB_Read(bytReadBack, ref printThis);
+            portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
         }
 
         /// <summary>
@@ -591,11 +591,11 @@ namespace MAX20345EVKit
         public byte i2c_Read(byte slaveAddr, out bool ack)
         {
             // Read with no register phase: one start, the read address, and one byte.
-            byte regAddrRead = (byte)(slaveAddr | 0x01);
+            byte slaveAddrRead = (byte)(slaveAddr | 0x01);
 
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
-            portA.I2C_SendByte(regAddrRead);
+            portA.I2C_SendByte(slaveAddrRead);
             portA.I2C_Check_ACK();
             portA.I2C_ReadByte();
 
@@ -608,10 +608,10 @@ namespace MAX20345EVKit
             //Make the buffer to store the read bytes in.
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
 
-            uint printThis = 0;
+            uint dwNumBytesRead = 0;
 
             //Read incoming bytes.
-            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref printThis);
+            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
             // There is only one ACK check before the data here, so the byte is at index 1, not 3.
             byte retVal = bytReadBack[1];
             ack = (bytReadBack[0] & 0x01) <= 0 && status == USB2PMB.PMB_STATUS.SUCCESS;
@@ -625,7 +625,7 @@ namespace MAX20345EVKit
         public ushort fuelGauge_Read_Munich(byte regAddr, out bool ack)
         {
             byte fgSlaveAddr = 0x6C;
-            byte regAddrRead = (byte)(fgSlaveAddr | 0x01);
+            byte slaveAddrRead = (byte)(fgSlaveAddr | 0x01);
 
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
@@ -636,7 +636,7 @@ namespace MAX20345EVKit
             portA.I2C_Check_ACK();
             /* Start, Device ID, Check ACK bit */
             portA.I2C_Start();
-            portA.I2C_SendByte(regAddrRead);
+            portA.I2C_SendByte(slaveAddrRead);
             portA.I2C_Check_ACK();
             portA.I2C_ReadByte();
 
@@ -656,10 +656,10 @@ namespace MAX20345EVKit
             //Make the buffer to store the read bytes in.
             byte[] bytReadBack = new byte[(portA.dwNumBytesToRead) + 1];
 
-            uint printThis = 0;
+            uint dwNumBytesRead = 0;
 
             //Read incoming bytes.
-            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref printThis);
+            USB2PMB.PMB_STATUS status = portA.PMB_Read(bytReadBack, ref dwNumBytesRead);
 
             byte[] returnArr = new byte[2];
             for (int i = 3; i < 5; i++)

@@ -97,7 +97,7 @@ namespace MAX20345EVKit
 
         public byte ReadRegister(byte slaveAddr, byte regAddr, out bool ack)
         {
-            byte temp = 0xFF;
+            byte value = 0xFF;
             string command = "r " + slaveAddr.ToString("X2") + " " + regAddr.ToString("X2");
             SendCommand(command);
             string resp = ReadResponse();
@@ -106,7 +106,7 @@ namespace MAX20345EVKit
             if (resp != "nack" && resp != "")
             {
                 // The reply is hex text; anything else throws FormatException to the caller.
-                temp = Convert.ToByte(resp, 16);
+                value = Convert.ToByte(resp, 16);
                 ack = true;
             }
             else
@@ -114,36 +114,36 @@ namespace MAX20345EVKit
                 ack = false;
             }
 
-            return temp;
+            return value;
         }
 
         public byte[] ReadRegister(byte slaveAddr, byte regAddr, byte numBytes, out bool ack)
         {
             ack = false;
-            byte[] temp = new byte[numBytes];
+            byte[] data = new byte[numBytes];
             for (int x = 0; x < numBytes; x++)
             {
-                temp[x] = 0xFF;
+                data[x] = 0xFF;
             }
             // One reply line is expected per byte; the first nack or empty line stops the loop and
             // clears ack.
             SendCommand("r " + slaveAddr.ToString("X2") + " " + regAddr.ToString("X2") + " " + numBytes.ToString("X2"));
             for (int x = 0; x < numBytes; x++)
             {
-                string respReducedData = ReadResponse();
-                if (respReducedData != "nack" && respReducedData != "")
+                string resp = ReadResponse();
+                if (resp != "nack" && resp != "")
                 {
-                    temp[x] = Convert.ToByte(respReducedData, 16);
+                    data[x] = Convert.ToByte(resp, 16);
                     ack = true;
                 }
                 else
                 {
                     ack = false;
-                    return temp;
+                    return data;
                 }
             }
 
-            return temp;
+            return data;
         }
 
         public bool WriteRegister(byte slaveAddr, byte regAddr, byte[] data)
